@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Ionic.Zip;
-using InsERT;
 
 #endregion Usings
 

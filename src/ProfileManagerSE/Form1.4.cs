@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using InsERT;
 using Ionic.Zip;
 using System.Media;
 using System.Threading;

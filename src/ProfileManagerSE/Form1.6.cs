@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Ionic.Zip;
-using InsERT;
 
 namespace ProfileManagerSE
 {

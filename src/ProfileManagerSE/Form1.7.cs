@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using InsERT;
 using System.Data;
 using System.Data.SqlClient;
 

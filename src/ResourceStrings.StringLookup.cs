@@ -1,0 +1,14 @@
+namespace ResourceStrings
+{
+    /// <summary>
+    /// Stand-in: the first commit hides its strings behind this lookup, and they are not
+    /// recovered here. Every index gives an empty string, so what runs through it can't work.
+    /// </summary>
+    internal static class StringLookup
+    {
+        internal static string GetString(int index)
+        {
+            return string.Empty;
+        }
+    }
+}
