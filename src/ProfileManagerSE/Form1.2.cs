@@ -19,6 +19,112 @@ namespace ProfileManagerSE
     public partial class Form1 : Form
     {
 
+        #region Pola
+
+        /// <summary>
+        /// Katalog programu i nazwa opcji; z nich powstaje ścieżka pliku ustawień.
+        /// </summary>
+        public static string startSciezka;
+        public static string optionName;
+
+        private SqlConnection connection;
+        private bool isDirty;
+        private Przetwarzanie processingForm;
+        private string codeFilterExpression;
+        private string baseFilter;
+        private System.Collections.Generic.List<int> selectedCodes;
+
+        public static SqlDataAdapter adapProfile;
+        private SqlDataAdapter adapUzytkownicy;
+        private SqlDataAdapter adapProfileUzytkownicy;
+        private SqlDataAdapter adapProfileUprawnienia;
+        private SqlDataAdapter adapProfileZestawienia;
+        private SqlDataAdapter adapProfileSlowniki;
+        private SqlDataAdapter adapProfileTransformacje;
+        private SqlDataAdapter adapUzytkownicyMagazyny;
+        private SqlDataAdapter adapUzytkownicyKasy;
+        private SqlDataAdapter adapGridy;
+        private SqlDataAdapter adapUprawnienia;
+        private SqlDataAdapter adapMagazyny;
+        private SqlDataAdapter adapZestawienia;
+        private SqlDataAdapter adapSlowniki;
+        private SqlDataAdapter adapKasy;
+        private SqlDataAdapter adapTransformacje;
+
+        private const string cSQL_SELECT_ALLFROM_USERS = "SELECT * FROM [CDN].Uzytkownicy";
+
+        private const string cSQL_SELECT_FROM_PROFILE = "SELECT * FROM Profile";
+        private const string cSQL_INSERT_INTO_PROFILE = "INSERT INTO Profile (Uzytkownik, Nazwa, isSlowniki, isZestawienia, isTransformacje, Uzytkownicy, isUprawnienia, AktualizacjaKatalogow) VALUES (@Uzytkownik, @Nazwa, @Slowniki, @Zestawienia, @Transformacje, @Uzytkownicy, @Uprawnienia, @AktualizacjaKatalogow); SELECT * FROM Profile WHERE Id = SCOPE_IDENTITY()";
+        private const string cSQL_UPDATE_PROFILE = "UPDATE Profile SET Uzytkownik = @Uzytkownik, Nazwa = @Nazwa, isSlowniki = @Slowniki, isZestawienia = @Zestawienia, isTransformacje = @Transformacje, Uzytkownicy = @Uzytkownicy, isUprawnienia = @Uprawnienia, AktualizacjaKatalogow = @AktualizacjaKatalogow WHERE Id = @ID";
+        private const string cSQL_DELETE_PROFILE = "DELETE FROM Profile WHERE Id = @ID";
+
+        private const string cSQL_SELECT_USER = "SELECT * FROM ManPro_ProfileUzytkownicy";
+        private const string cSQL_INSERT_USERDB = "INSERT INTO ManPro_ProfileUzytkownicy (IdUzytkownika, IdProfilu) VALUES (@UzytkownikId, @ProfilId); SELECT * FROM ManPro_ProfileUzytkownicy WHERE ID = SCOPE_IDENTITY()";
+        private const string cSQL_UPDATE_USERDB = "UPDATE ManPro_ProfileUzytkownicy SET IdProfilu = @ProfilId WHERE IdUzytkownika = @UzytkownikId";
+        private const string cSQL_DELETE_USER = "DELETE FROM ManPro_ProfileUzytkownicy WHERE ID = @ID AND IdProfilu = @Profil";
+        private const string cSQL_INSERT_PARAMS_IDUSER_INT = "@UzytkownikId";
+        private const string cSQL_INSERT_PARAMS_IDPROFIL_INT = "@ProfilId";
+        private const string cSQL_UPDATE_PARAMS_IDUSER_INT = "@UzytkownikId";
+        private const string cSQL_UPDATE_PARAMS_IDPROFIL_INT = "@ProfilId";
+        private const string cSQL_DELETE_PARAMS_ID_INT = "@ID";
+
+        private const string cSQL_SELECT_FROM_PROFILEUPRAWNIENIA = "SELECT * FROM ProfileUprawnienia";
+        private const string cSQL_INSERT_INTO_PROFILEUPRAWNIENIA = "INSERT INTO ProfileUprawnienia (Id_Profil, Id_Zasob) VALUES (@Profil, @Uprawnienie)";
+        private const string cSQL_UPDATE_PROFILEUPRAWNIENIA = "UPDATE ProfileUprawnienia SET Id_Zasob = @Uprawnienie WHERE Id_Profil = @Profil AND Id_Zasob = @Uprawnienie";
+        private const string cSQL_DELETE_FROM_PROFILEUPRAWNIENIA = "DELETE FROM ProfileUprawnienia WHERE Id_Profil = @Profil AND Id_Zasob = @Uprawnienie";
+
+        private const string cSQL_SELECT_FROM_PROFILEZESTAWIENIA = "SELECT * FROM ProfileZestawienia";
+        private const string cSQL_INSERT_INTO_PROFILEZESTAWIENIA = "INSERT INTO ProfileZestawienia (Id_Profil, Id_Zasob) VALUES (@Profil, @Zestawienie)";
+        private const string cSQL_UPDATE_PROFILEZESTAWIENIA = "UPDATE ProfileZestawienia SET Id_Zasob = @Zestawienie WHERE Id_Profil = @Profil AND Id_Zasob = @Zestawienie";
+        private const string cSQL_DELETE_FROM_PROFILEZESTAWIENIA = "DELETE FROM ProfileZestawienia WHERE Id_Profil = @Profil AND Id_Zasob = @Zestawienie";
+
+        private const string cSQL_SELECT_FROM_PROFILESLOWNIKI = "SELECT * FROM ProfileSlowniki";
+        private const string cSQL_INSERT_INTO_PROFILESLOWNIKI = "INSERT INTO ProfileSlowniki (Id_Profil, Id_Zasob) VALUES (@Profil, @Slownik)";
+        private const string cSQL_UPDATE_PROFILESLOWNIKI = "UPDATE ProfileSlowniki SET Id_Zasob = @Slownik WHERE Id_Profil = @Profil AND Id_Zasob = @Slownik";
+        private const string cSQL_DELETE_FROM_PROFILESLOWNIKI = "DELETE FROM ProfileSlowniki WHERE Id_Profil = @Profil AND Id_Zasob = @Slownik";
+
+        private const string cSQL_SELECT_FROM_PROFILETRANSFORMACJE = "SELECT * FROM ProfileTransformacje";
+        private const string cSQL_INSERT_INTO_PROFILETRANSFORMACJE = "INSERT INTO ProfileTransformacje (Id_Profil, Id_Zasob) VALUES (@Profil, @Transformacja)";
+        private const string cSQL_UPDATE_PROFILETRANSFORMACJE = "UPDATE ProfileTransformacje SET Id_Zasob = @Transformacja WHERE Id_Profil = @Profil AND Id_Zasob = @Transformacja";
+        private const string cSQL_DELETE_FROM_PROFILETRANSFORMACJE = "DELETE FROM ProfileTransformacje WHERE Id_Profil = @Profil AND Id_Zasob = @Transformacja";
+
+        private const string cSQL_SELECT_INTO_FROM_USERSWAREHOUSE = "SELECT * FROM UzytkownicyMagazyny";
+        private const string cSQL_INSERT_INTO_USERSWAREHOUSE = "INSERT INTO UzytkownicyMagazyny (IDUzytkownika, IDMagazynu) VALUES (@IDUzytkownika, @IDMagazynu)";
+        private const string cSQL_UPDATE_USERSWAREHOUSE = "UPDATE UzytkownicyMagazyny SET IDMagazynu = @IDMagazynu WHERE IDUzytkownika = @IDUzytkownika AND IDMagazynu = @IDMagazynu";
+        private const string cSQL_DELETE_FROM_USERSWAREHOUSE = "DELETE FROM UzytkownicyMagazyny WHERE IDUzytkownika = @IDUzytkownika AND IDMagazynu = @IDMagazynu";
+
+        private const string cSQL_SELECT_INTO_FROM_USERSSAFEBOX = "SELECT * FROM UzytkownicyKasy";
+        private const string cSQL_INSERT_INTO_USERSSAFEBOX = "INSERT INTO UzytkownicyKasy (IDUzytkownika, IDKasy) VALUES (@IDUzytkownika, @IDKasy)";
+        private const string cSQL_UPDATE_USERSSAFEBOX = "UPDATE UzytkownicyKasy SET IDKasy = @IDKasy WHERE IDUzytkownika = @IDUzytkownika AND IDKasy = @IDKasy";
+        private const string cSQL_DELETE_FROM_USERSSAFEBOX = "DELETE FROM UzytkownicyKasy WHERE IDUzytkownika = @IDUzytkownika AND IDKasy = @IDKasy";
+
+        // Nazwa to nazwa właściciela układu; służy tylko do wyszukiwania i nie jest zapisywana.
+        private const string cSQL_SELECT_INTO_GRID = "SELECT g.FormName, g.IDUser, g.RowName, g.Tag, g.Width, g.Visible, g.Position, g.SortOrder, g.Rules, u.Nazwa FROM Gridy g LEFT JOIN [CDN].Uzytkownicy u ON u.Id = g.IDUser";
+        // Baza w wersji 30 ma w tabeli Gridy kolumnę Rules.
+        private const string cSQL_VERSION_INFIRMA = "SELECT COUNT(*) FROM sys.columns WHERE [object_id] = OBJECT_ID('Gridy') AND name = 'Rules'";
+        private const string cSQL_UPDATE_SORTORDER_29 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder)";
+        private const string cSQL_UPDATE_SORTORDER_30 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder, Rules) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder, @Rules)";
+        private const string cSQL_UPDATE_INTO_GRID = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder, Rules = @Rules WHERE FormName = @FormName AND IDUser = @UzytkownikId";
+        private const string cSQL_DELETE_FROM_GRID = "DELETE FROM Gridy WHERE FormName = @FormName AND IDUser = @IDUser";
+        private const string cSQL_INSERT_PARAMS_FORMNAME_INT = "@FormName";
+        private const string cSQL_INSERT_PARAMS_ROWNAME_INT = "@RowName";
+        private const string cSQL_INSERT_PARAMS_TAG_INT = "@Tag";
+        private const string cSQL_INSERT_PARAMS_WIDTH_INT = "@Width";
+        private const string cSQL_INSERT_PARAMS_VISIBLE_INT = "@Visible";
+        private const string cSQL_INSERT_PARAMS_POSITION_INT = "@Position";
+        private const string cSQL_INSERT_PARAMS_SORTORDER_INT = "@SortOrder";
+        private const string cSQL_INSERT_PARAMS_RULES_INT = "@Rules";
+        private const string cSQL_UPDATE_PARAMS_FORMNAME_INT = "@FormName";
+        private const string cSQL_UPDATE_PARAMS_ROWNAME_INT = "@RowName";
+        private const string cSQL_UPDATE_PARAMS_TAG_INT = "@Tag";
+        private const string cSQL_UPDATE_PARAMS_WIDTH_INT = "@Width";
+        private const string cSQL_UPDATE_PARAMS_VISIBLE_INT = "@Visible";
+        private const string cSQL_UPDATE_PARAMS_POSITION_INT = "@Position";
+        private const string cSQL_UPDATE_PARAMS_SORTORDER_INT = "@SortOrder";
+        private const string cSQL_UPDATE_PARAMS_RULES_INT = "@Rules";
+
+        #endregion Pola
+
 
 
         #region Metody
@@ -43,11 +149,11 @@ namespace ProfileManagerSE
             adapProfile.InsertCommand = new SqlCommand(cSQL_INSERT_INTO_PROFILE, connection);
             adapProfile.InsertCommand.Parameters.Add("@Uzytkownik", SqlDbType.Int, 0, "Uzytkownik");
             adapProfile.InsertCommand.Parameters.Add("@Nazwa", SqlDbType.VarChar, 0, "Nazwa");
-            adapProfile.InsertCommand.Parameters.Add("@Slowniki", SqlDbType.Bit, 0, "Slowniki");
-            adapProfile.InsertCommand.Parameters.Add("@Zestawienia", SqlDbType.Bit, 0, "Zestawienia");
-            adapProfile.InsertCommand.Parameters.Add("@Transformacje", SqlDbType.Bit, 0, "Transformacje");
+            adapProfile.InsertCommand.Parameters.Add("@Slowniki", SqlDbType.Bit, 0, "isSlowniki");
+            adapProfile.InsertCommand.Parameters.Add("@Zestawienia", SqlDbType.Bit, 0, "isZestawienia");
+            adapProfile.InsertCommand.Parameters.Add("@Transformacje", SqlDbType.Bit, 0, "isTransformacje");
             adapProfile.InsertCommand.Parameters.Add("@Uzytkownicy", SqlDbType.Bit, 0, "Uzytkownicy");
-            adapProfile.InsertCommand.Parameters.Add("@Uprawnienia", SqlDbType.Bit, 0, "Uprawnienia");
+            adapProfile.InsertCommand.Parameters.Add("@Uprawnienia", SqlDbType.Bit, 0, "isUprawnienia");
             adapProfile.InsertCommand.Parameters.Add("@AktualizacjaKatalogow", SqlDbType.Bit, 0, "AktualizacjaKatalogow");
 
             // The update parameters mirror the insert ones, so a profile row keeps the same seven
@@ -56,14 +162,14 @@ namespace ProfileManagerSE
 
 
             adapProfile.UpdateCommand.Parameters.Add("@Uzytkownik", SqlDbType.Int, 0, "Uzytkownik");
-            // Nothing in this parameter list identifies the row apart from the user and the name.
-            // The update statement decides which columns form its key.
+            // The row is found by its ID, so the name can be changed too.
+            adapProfile.UpdateCommand.Parameters.Add("@ID", SqlDbType.Int, 0, "ID");
             adapProfile.UpdateCommand.Parameters.Add("@Nazwa", SqlDbType.VarChar, 0, "Nazwa"); // Nazwa Modyfikowanego profilu
-            adapProfile.UpdateCommand.Parameters.Add("@Slowniki", SqlDbType.Bit, 0, "Slowniki");
-            adapProfile.UpdateCommand.Parameters.Add("@Zestawienia", SqlDbType.Bit, 0, "Zestawienia");
-            adapProfile.UpdateCommand.Parameters.Add("@Transformacje", SqlDbType.Bit, 0, "Transformacje");
+            adapProfile.UpdateCommand.Parameters.Add("@Slowniki", SqlDbType.Bit, 0, "isSlowniki");
+            adapProfile.UpdateCommand.Parameters.Add("@Zestawienia", SqlDbType.Bit, 0, "isZestawienia");
+            adapProfile.UpdateCommand.Parameters.Add("@Transformacje", SqlDbType.Bit, 0, "isTransformacje");
             adapProfile.UpdateCommand.Parameters.Add("@Uzytkownicy", SqlDbType.Bit, 0, "Uzytkownicy");
-            adapProfile.UpdateCommand.Parameters.Add("@Uprawnienia", SqlDbType.Bit, 0, "Uprawnienia");
+            adapProfile.UpdateCommand.Parameters.Add("@Uprawnienia", SqlDbType.Bit, 0, "isUprawnienia");
             adapProfile.UpdateCommand.Parameters.Add("@AktualizacjaKatalogow", SqlDbType.Bit, 0, "AktualizacjaKatalogow");
 
             // A profile is deleted by ID alone. Rows that refer to it through Profil in the
@@ -85,19 +191,19 @@ namespace ProfileManagerSE
             // Parameter names here come from constants shared with the grid adapter. A constant
             // must match the placeholder in every statement that uses it.
             this.adapProfileUzytkownicy.InsertCommand.Parameters.Add(cSQL_INSERT_PARAMS_IDUSER_INT, SqlDbType.Int, 0,
-                "Uzytkownik");
+                "IdUzytkownika");
 
             this.adapProfileUzytkownicy.InsertCommand.Parameters.Add(cSQL_INSERT_PARAMS_IDPROFIL_INT, SqlDbType.Int, 0,
-                "Profil");
+                "IdProfilu");
 
             this.adapProfileUzytkownicy.UpdateCommand =
                 new SqlCommand(cSQL_UPDATE_USERDB, connection);
 
             this.adapProfileUzytkownicy.UpdateCommand.Parameters.Add(cSQL_UPDATE_PARAMS_IDUSER_INT, SqlDbType.Int, 0,
-                "Uzytkownik");
+                "IdUzytkownika");
 
             this.adapProfileUzytkownicy.UpdateCommand.Parameters.Add(cSQL_UPDATE_PARAMS_IDPROFIL_INT, SqlDbType.Int, 0,
-                "Profil");
+                "IdProfilu");
 
             this.adapProfileUzytkownicy.DeleteCommand =
                 new SqlCommand(cSQL_DELETE_USER, connection);
@@ -107,7 +213,7 @@ namespace ProfileManagerSE
                 "ID");
 
             this.adapProfileUzytkownicy.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0,
-                "Profil");
+                "IdProfilu");
 
             #endregion ProfileUzytkownicy
 
@@ -123,23 +229,23 @@ namespace ProfileManagerSE
                 new SqlCommand(cSQL_INSERT_INTO_PROFILEUPRAWNIENIA, connection);
 
 
-            this.adapProfileUprawnienia.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileUprawnienia.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileUprawnienia.InsertCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Uprawnienie");
+            this.adapProfileUprawnienia.InsertCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Id_Zasob");
 
             // The update sends the same two values as the delete. Because no separate original key
             // is passed, changing either value in a row cannot point the update at the old pair.
             this.adapProfileUprawnienia.UpdateCommand =
                 new SqlCommand(cSQL_UPDATE_PROFILEUPRAWNIENIA, connection);
-            this.adapProfileUprawnienia.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileUprawnienia.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileUprawnienia.UpdateCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Uprawnienie");
+            this.adapProfileUprawnienia.UpdateCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Id_Zasob");
 
             this.adapProfileUprawnienia.DeleteCommand =
                 new SqlCommand(cSQL_DELETE_FROM_PROFILEUPRAWNIENIA, connection);
-            this.adapProfileUprawnienia.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileUprawnienia.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileUprawnienia.DeleteCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Uprawnienie");
+            this.adapProfileUprawnienia.DeleteCommand.Parameters.Add("@Uprawnienie", SqlDbType.Int, 0, "Id_Zasob");
 
             #endregion ProfileUprawnienia
 
@@ -151,23 +257,23 @@ namespace ProfileManagerSE
             this.adapProfileZestawienia.InsertCommand =
                 new SqlCommand(cSQL_INSERT_INTO_PROFILEZESTAWIENIA, connection);
 
-            this.adapProfileZestawienia.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileZestawienia.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
             this.adapProfileZestawienia.InsertCommand.Parameters.Add("@Zestawienie", SqlDbType.Int, 0,
-                "Zestawienie");
+                "Id_Zasob");
 
             this.adapProfileZestawienia.UpdateCommand =
                 new SqlCommand(cSQL_UPDATE_PROFILEZESTAWIENIA, connection);
 
-            this.adapProfileZestawienia.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileZestawienia.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileZestawienia.UpdateCommand.Parameters.Add("@Zestawienie", SqlDbType.Int, 0, "Zestawienie");
+            this.adapProfileZestawienia.UpdateCommand.Parameters.Add("@Zestawienie", SqlDbType.Int, 0, "Id_Zasob");
 
             this.adapProfileZestawienia.DeleteCommand =
                 new SqlCommand(cSQL_DELETE_FROM_PROFILEZESTAWIENIA, connection);
-            this.adapProfileZestawienia.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileZestawienia.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileZestawienia.DeleteCommand.Parameters.Add("@Zestawienie", SqlDbType.Int, 0, "Zestawienie");
+            this.adapProfileZestawienia.DeleteCommand.Parameters.Add("@Zestawienie", SqlDbType.Int, 0, "Id_Zasob");
 
             #endregion ProfileZestawienia
 
@@ -179,21 +285,21 @@ namespace ProfileManagerSE
             this.adapProfileSlowniki.InsertCommand =
                 new SqlCommand(cSQL_INSERT_INTO_PROFILESLOWNIKI, connection);
 
-            this.adapProfileSlowniki.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileSlowniki.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileSlowniki.InsertCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Slownik");
+            this.adapProfileSlowniki.InsertCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Id_Zasob");
 
             this.adapProfileSlowniki.UpdateCommand = new SqlCommand(cSQL_UPDATE_PROFILESLOWNIKI, connection);
 
-            this.adapProfileSlowniki.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileSlowniki.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileSlowniki.UpdateCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Slownik");
+            this.adapProfileSlowniki.UpdateCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Id_Zasob");
 
             this.adapProfileSlowniki.DeleteCommand =
                 new SqlCommand(cSQL_DELETE_FROM_PROFILESLOWNIKI, connection);
-            this.adapProfileSlowniki.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileSlowniki.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
-            this.adapProfileSlowniki.DeleteCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Slownik");
+            this.adapProfileSlowniki.DeleteCommand.Parameters.Add("@Slownik", SqlDbType.Int, 0, "Id_Zasob");
 
             #endregion ProfileSlowniki
 
@@ -206,27 +312,27 @@ namespace ProfileManagerSE
                 new SqlCommand(cSQL_INSERT_INTO_PROFILETRANSFORMACJE, connection);
 
 
-            this.adapProfileTransformacje.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileTransformacje.InsertCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
             this.adapProfileTransformacje.InsertCommand.Parameters.Add("@Transformacja", SqlDbType.Int, 0,
-                "Transformacja");
+                "Id_Zasob");
 
             this.adapProfileTransformacje.UpdateCommand =
                 new SqlCommand(cSQL_UPDATE_PROFILETRANSFORMACJE, connection);
 
 
-            this.adapProfileTransformacje.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileTransformacje.UpdateCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
             this.adapProfileTransformacje.UpdateCommand.Parameters.Add("@Transformacja", SqlDbType.Int, 0,
-                "Transformacja");
+                "Id_Zasob");
 
             this.adapProfileTransformacje.DeleteCommand =
                 new SqlCommand(cSQL_DELETE_FROM_PROFILETRANSFORMACJE, connection);
 
-            this.adapProfileTransformacje.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Profil");
+            this.adapProfileTransformacje.DeleteCommand.Parameters.Add("@Profil", SqlDbType.Int, 0, "Id_Profil");
 
             this.adapProfileTransformacje.DeleteCommand.Parameters.Add("@Transformacja", SqlDbType.Int, 0,
-                "Transformacja");
+                "Id_Zasob");
 
             #endregion ProfilTransformacje
 

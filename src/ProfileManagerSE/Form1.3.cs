@@ -45,7 +45,7 @@ namespace ProfileManagerSE
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.Text = this.ProductName + " (" + tabMain.SelectedTab.Text;
+            this.Text = this.ProductName + " (" + tabMain.SelectedTab.Text + ")";
             if (tabMain.SelectedIndex == 1)
                 pnlProfileDetails.Visible = true;
             else
@@ -116,7 +116,7 @@ namespace ProfileManagerSE
             // Seeds the filter with an IN list holding only NULL and its closing parenthesis, so
             // the binding source has a valid expression before ApplyCodeFilter runs with the
             // checkbox states.
-            codeFilterExpression = "IdProfilu IN (NULL";
+            codeFilterExpression = "Id IN (NULL";
             baseFilter = ")";
 
             ApplyCodeFilter(this, null);
@@ -160,7 +160,7 @@ namespace ProfileManagerSE
             // Only dictionaries whose pattern table exists and has both the main field column and
             // a column with "Lista" in its name are returned; the inner join and both CROSS APPLYs
             // drop the others. A pattern table with several such columns yields one row for each.
-            adapSlowniki = new SqlDataAdapter("SELECT [Tbl].*,[valid_id],[valid_ProfileMainFieldName],[TblPattern].[Tbl] AS Valid_PatternName FROM ProfilManager_Slowniki AS Tbl INNER JOIN sys.tables AS TblPattern ON Tbl.Pattern_TableName = TblPattern.Name CROSS APPLY (SELECT column_id AS valid_id FROM sys.columns WHERE name = [ProfileMainFieldName] AND [OBJECT_ID] = OBJECT_ID(Pattern_TableName))[t CROSS APPLY (SELECT name AS valid_ProfileMainFieldName from sys.columns WHERE [OBJECT_ID] = OBJECT_ID(Pattern_TableName) AND [name] LIKE '%Lista%')[u", connection);
+            adapSlowniki = new SqlDataAdapter("SELECT [Tbl].*,[valid_id],[valid_ProfileMainFieldName],[TblPattern].[name] AS Valid_PatternName FROM ProfilManager_Slowniki AS Tbl INNER JOIN sys.tables AS TblPattern ON Tbl.Pattern_TableName = TblPattern.Name CROSS APPLY (SELECT column_id AS valid_id FROM sys.columns WHERE name = [ProfileMainFieldName] AND [OBJECT_ID] = OBJECT_ID(Pattern_TableName))[t] CROSS APPLY (SELECT name AS valid_ProfileMainFieldName from sys.columns WHERE [OBJECT_ID] = OBJECT_ID(Pattern_TableName) AND [name] LIKE '%Lista%')[u]", connection);
             this.dataSet1.Slowniki.Clear();
             adapSlowniki.Fill(this.dataSet1.Slowniki);
         }
@@ -329,13 +329,13 @@ namespace ProfileManagerSE
             // Starting the list with NULL keeps the IN clause valid when no box is ticked; with
             // nothing selected the clause matches no rows, so the grid shows no profiles rather
             // than all of them.
-            string filter = "IdProfilu IN (NULL";
+            string filter = "Id IN (NULL";
             foreach (int number in selectedCodes)
             {
                 int num = Convert.ToInt32(number);
                 filter += "," + num.ToString();
             }
-            codeFilterExpression = "IdProfilu IN (NULL" + filter + ")";
+            codeFilterExpression = filter;
             // baseFilter supplies the closing parenthesis, so codeFilterExpression and baseFilter
             // must be used together to form a complete expression.
             bindingSourceFilter.Filter = codeFilterExpression + baseFilter;
@@ -384,14 +384,14 @@ namespace ProfileManagerSE
                     adapProfile.Update(dataSet1.Profile);
 
                     // The profile row must be written first so that the database key has been
-                    // filled into IdProfilu before it is used for the user link.
+                    // filled into Id before it is used for the user link.
                     if (!(connection.State == ConnectionState.Open)) connection.Open();
                     SqlCommand logSqlCommand = new SqlCommand("INSERT INTO ManPro_ProfileUzytkownicy (IdUzytkownika, IdProfilu) VALUES (@utwKod, @IdProfilu)", connection);
 
                     // The new profile is linked to the user picked in the dialog; SelectedValue is
                     // converted with Convert.ToInt32, so a null selection becomes zero.
                     logSqlCommand.Parameters.Add("utwKod", SqlDbType.Int).Value = Convert.ToInt32(dodajProfilDialog.userComboBox.SelectedValue);
-                    logSqlCommand.Parameters.Add("IdProfilu", SqlDbType.Int).Value = Convert.ToInt32(dataRowObj["IdProfilu"]);
+                    logSqlCommand.Parameters.Add("IdProfilu", SqlDbType.Int).Value = Convert.ToInt32(dataRowObj["Id"]);
                     logSqlCommand.ExecuteNonQuery();
                 }
                 ReloadAllData(true);
@@ -432,7 +432,7 @@ namespace ProfileManagerSE
 
         private void DeleteProfile(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (MainGrid.SelectedRows.Count > 0)
+            if (dgvProfiles.SelectedRows.Count > 0)
             {
                 // The row deleted is the binding source's current row, not every selected row.
                 if (MessageBox.Show("Czy chcesz usunąć profil?", this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -441,7 +441,7 @@ namespace ProfileManagerSE
 
                     // The count comes from the in-memory link table, so it reflects the state of
                     // the last reload.
-                    if (dataSet1.ProfileUzytkownicy.Select("IdProfilu=" + dataRoWiew.Row["IdProfilu"].ToString()).Length > 0)
+                    if (dataSet1.ProfileUzytkownicy.Select("IdProfilu=" + dataRoWiew.Row["Id"].ToString()).Length > 0)
                     {
                         if (MessageBox.Show("Na tym profilu są zarejestrowani użytkownicy, czy mimo to chcesz usunąć ten profil?", this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                         {
@@ -452,7 +452,7 @@ namespace ProfileManagerSE
                     // profile is never removed while rows still refer to it.
                     if (!(connection.State == ConnectionState.Open)) connection.Open();
                     SqlCommand logSqlCommand = new SqlCommand("DELETE FROM dbo.ManPro_ProfileUzytkownicy WHERE IdProfilu = @ProfileId", connection);
-                    logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRoWiew.Row["IdProfilu"]);
+                    logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRoWiew.Row["Id"]);
                     logSqlCommand.ExecuteNonQuery();
 
                     dataRoWiew.Row.Delete();

@@ -12,7 +12,7 @@ namespace ProfileManagerSE
         private void OpenProfileDictionaries(object sender, EventArgs e)
         {
             // Passes the Rewizor GT label and table prefix, with mode 4, for dictionary rows.
-            SyncRowsWithTable("Rewizor GT", dgvPageFour, dgvPageFourSource, dgvPageFourTarget, 4, dataSet1.ProfileSlowniki, "Rewizor GT", "Rewizor GT", "[MWGTD2Z].[dbo]", "[MWGTD2Z]");
+            SyncRowsWithTable("Rewizor GT", dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 4, dataSet1.ProfileSlowniki, "Rewizor GT", "Rewizor GT", "[MWGTD2Z].[dbo]", "[MWGTD2Z]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -63,8 +63,8 @@ namespace ProfileManagerSE
                                 // transaction must be set, or SqlClient rejects the command while
                                 // a transaction is pending on the connection.
                                 adapProfileUzytkownicy.InsertCommand.Transaction = transaction;
-                                adapProfileUzytkownicy.InsertCommand.Parameters["@UzytkownikId"].Value = Convert.ToInt32(r["UzytkownikId"]);
-                                adapProfileUzytkownicy.InsertCommand.Parameters["@ProfilId"].Value = Convert.ToInt32(r["ProfilId"]);
+                                adapProfileUzytkownicy.InsertCommand.Parameters["@UzytkownikId"].Value = Convert.ToInt32(r["IdUzytkownika"]);
+                                adapProfileUzytkownicy.InsertCommand.Parameters["@ProfilId"].Value = Convert.ToInt32(r["IdProfilu"]);
                                 adapProfileUzytkownicy.InsertCommand.ExecuteNonQuery();
 
                             }
@@ -95,25 +95,25 @@ namespace ProfileManagerSE
             // Each warehouse mode handler passes its mode number (1 to 4) and the table prefix for
             // that database to the shared sync routine. The four handlers differ only in those
             // values.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageTwo, dgvPageTwoSource, dgvPageTwoTarget, 1, dataSet1.UzytkownicyMagazyny, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWTGTTESTMB]", "[MWTGTTESTMB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 1, dataSet1.UzytkownicyMagazyny, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWTGTTESTMB]", "[MWTGTTESTMB]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode2(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageTwo, dgvPageTwoSource, dgvPageTwoTarget, 2, dataSet1.UzytkownicyMagazyny, "Baza ElleVexPro", "Baza ElleVexPro", "[MWGTTEST2]", "[MWGTTEST2]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 2, dataSet1.UzytkownicyMagazyny, "Baza ElleVexPro", "Baza ElleVexPro", "[MWGTTEST2]", "[MWGTTEST2]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode3(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageTwo, dgvPageTwoSource, dgvPageTwoTarget, 3, dataSet1.UzytkownicyMagazyny, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWTGTTESTMR]", "[MWTGTTESTMR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 3, dataSet1.UzytkownicyMagazyny, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWTGTTESTMR]", "[MWTGTTESTMR]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode4(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageTwo, dgvPageTwoSource, dgvPageTwoTarget, 4, dataSet1.UzytkownicyMagazyny, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWGTTEST]", "[MWGTTEST]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 4, dataSet1.UzytkownicyMagazyny, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWGTTEST]", "[MWGTTEST]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -121,25 +121,25 @@ namespace ProfileManagerSE
         {
             // The cash-user handlers follow the same pattern as the warehouse ones, using the
             // short prefixes MWB, MWP, MWR and MWS for modes 1 to 4.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSix, dgvPageSixSource, dgvPageSixTarget, 1, dataSet1.UzytkownicyKasy, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 1, dataSet1.UzytkownicyKasy, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode2(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageSix, dgvPageSixSource, dgvPageSixTarget, 2, dataSet1.UzytkownicyKasy, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 2, dataSet1.UzytkownicyKasy, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode3(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSix, dgvPageSixSource, dgvPageSixTarget, 3, dataSet1.UzytkownicyKasy, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 3, dataSet1.UzytkownicyKasy, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode4(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSix, dgvPageSixSource, dgvPageSixTarget, 4, dataSet1.UzytkownicyKasy, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 4, dataSet1.UzytkownicyKasy, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,12 +148,12 @@ namespace ProfileManagerSE
             if (profileSelector.SelectedValue != null)
             {
 
-                // A filter built from the selected profile id. It is skipped when nothing is
+                // A filter built from the selected user id. It is skipped when nothing is
                 // selected, so the previous filter stays in place.
-                bindingSourceProfileUsers.Filter = "ProfilId=" + profileSelector.SelectedValue.ToString();
+                bindingSourceProfileUsers.Filter = "IDUser=" + profileSelector.SelectedValue.ToString();
 
-                // Same profile filter, but it also hides rows named AUTOMATYCZNA.
-                bindingSourceProfileUsersFiltered.Filter = "ProfilId=" + profileSelector.SelectedValue.ToString() +
+                // Same user filter, but it also hides rows named AUTOMATYCZNA.
+                bindingSourceProfileUsersFiltered.Filter = "IDUser=" + profileSelector.SelectedValue.ToString() +
                     " and Nazwa <> 'AUTOMATYCZNA'";
 
             }
@@ -164,25 +164,25 @@ namespace ProfileManagerSE
         {
             // The transformation handlers use the same mode-to-prefix mapping as the cash-user
             // handlers.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSeven, dgvPageSevenSource, dgvPageSevenTarget, 1, dataSet1.ProfileTransformacje, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 1, dataSet1.ProfileTransformacje, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode2(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageSeven, dgvPageSevenSource, dgvPageSevenTarget, 2, dataSet1.ProfileTransformacje, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 2, dataSet1.ProfileTransformacje, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode3(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSeven, dgvPageSevenSource, dgvPageSevenTarget, 3, dataSet1.ProfileTransformacje, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 3, dataSet1.ProfileTransformacje, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode4(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSeven, dgvPageSevenSource, dgvPageSevenTarget, 4, dataSet1.ProfileTransformacje, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 4, dataSet1.ProfileTransformacje, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -211,26 +211,26 @@ namespace ProfileManagerSE
                 foreach (DataGridViewRow r1 in dgvPageFive.SelectedRows)
                 {
 
-                    // Looks up the source row by the field name in cell 1 and the selected
-                    // profile. The code reads drw1[0] below without a length check, so a matching
+                    // Looks up the source row by the list name in cell 1 and the selected
+                    // user. The code reads drw1[0] below without a length check, so a matching
                     // row must exist.
-                    DataRow[] drw1 = dataSet1.Gridy.Select("NazwaPola = '" + r1.Cells[1].Value.ToString() + "' and Zrodlo = " + profileSelector.SelectedValue.ToString());
+                    DataRow[] drw1 = dataSet1.Gridy.Select("FormName = '" + r1.Cells[1].Value.ToString() + "' and IDUser = " + profileSelector.SelectedValue.ToString());
 
                     foreach (DataGridViewRow r2 in dgvPageFiveTargets.SelectedRows)
                     {
-                        // An existing row for the same field and target key is deleted before the
+                        // An existing row for the same list and target user is deleted before the
                         // copy is added, so each target ends up with one row for the field. If
                         // several rows match, only the first is deleted.
-                        DataRow[] drw2 = dataSet1.Gridy.Select("TabelaFK = '" + r1.Cells[1].Value.ToString() + "' and KluczPamiec = " + r2.Cells[0].Value.ToString());
+                        DataRow[] drw2 = dataSet1.Gridy.Select("FormName = '" + r1.Cells[1].Value.ToString() + "' and IDUser = " + r2.Cells[0].Value.ToString());
 
                         if (drw2.Length > 0)
                             drw2[0].Delete();
 
                         // Copies every column of the source row except column 1, which takes the
-                        // target id from cell 1 of the target grid row.
+                        // target id from cell 0 of the target grid row.
                         DataRow ds = dataSet1.Gridy.NewRow();
                         ds[0] = drw1[0][0];
-                        ds[1] = Convert.ToInt32(r2.Cells[1].Value);
+                        ds[1] = Convert.ToInt32(r2.Cells[0].Value);
                         ds[2] = drw1[0][2];
                         ds[3] = drw1[0][3];
                         ds[4] = drw1[0][4];
@@ -260,10 +260,9 @@ namespace ProfileManagerSE
             // Every binding source gets the same contains-match on Nazwa, so each one's data
             // source must have a Nazwa column.
             bindingSourceProfile.Filter = "Nazwa like '%" + searchText + "%'";
-            baseFilter = "(Nazwa like '%" + searchText + "%')";
-            // The code filter prefix is joined in front of the name filter. codeFilterExpression
-            // must therefore either be empty or end with a connector such as " and ", or the
-            // combined expression is invalid.
+            baseFilter = ") and (Nazwa like '%" + searchText + "%')";
+            // The code filter prefix is joined in front of the name filter, which closes its IN
+            // list and adds the connector.
             bindingSourceFilter.Filter = codeFilterExpression + baseFilter;
 
             bindingSourceNames.Filter = "(Nazwa like '%" + searchText + "%')";
@@ -435,29 +434,27 @@ namespace ProfileManagerSE
             switch (tabControlCategories.SelectedIndex)
             {
                 case 0:
-                    FilterAndMarkMatches(dataSet1.Uprawnienia, dataSet1.ProfileUprawnienia, UserBindingSource, PermissionBindingSource, "",
-                        "Kategoria", "Kategoria", UserGrid, PermissionGrid, UserSearchBox,
-                        PermissionSearchBox, "KategoriaId");
+                    FilterAndMarkMatches(dataSet1.Uprawnienia, dataSet1.ProfileUprawnienia, UserBindingSource, PermissionBindingSource, "Id",
+                        "Systemowe", "Id_Zasob", UserGrid, PermissionGrid, UserSearchBox,
+                        PermissionSearchBox, "");
                     break;
 
                 case 1:
-                    FilterAndMarkMatches(dataSet1.Zestawienia, dataSet1.ProfileZestawienia, ReportBindingSource, ReportDetailBindingSource, "",
-                        "Podgrupa", "Grupa", ReportGrid, ReportDetailGrid, ReportSearchBox,
-                        ReportDetailSearchBox, "PodgrupaId");
+                    FilterAndMarkMatches(dataSet1.Zestawienia, dataSet1.ProfileZestawienia, ReportBindingSource, ReportDetailBindingSource, "Id",
+                        "Systemowe", "Id_Zasob", ReportGrid, ReportDetailGrid, ReportSearchBox,
+                        ReportDetailSearchBox, "");
                     break;
 
                 case 2:
-                    FilterAndMarkMatches(dataSet1.Slowniki, dataSet1.ProfileSlowniki, DictionaryBindingSource, DictionaryDetailBindingSource, "",
-                        "Grupa", "Grupa", DictionaryGrid, DictionaryDetailGrid, DictionarySearchBox,
-                        DictionaryDetailSearchBox, "GrupaId");
+                    FilterAndMarkMatches(dataSet1.Slowniki, dataSet1.ProfileSlowniki, DictionaryBindingSource, DictionaryDetailBindingSource, "Id",
+                        "Systemowe", "Id_Zasob", DictionaryGrid, DictionaryDetailGrid, DictionarySearchBox,
+                        DictionaryDetailSearchBox, "");
                     break;
 
                 case 3:
-                    // The last argument here is "Rewizor GT", where the other cases pass an id
-                    // column name.
-                    FilterAndMarkMatches(dataSet1.Transformacje, dataSet1.ProfileTransformacje, TransformBindingSource, TransformDetailBindingSource, "",
-                        "Grupa_Transformacji", "Grupa_Transformacji", TransformGrid, TransformDetailGrid, TransformSearchBox,
-                        TransformDetailSearchBox, "Rewizor GT");
+                    FilterAndMarkMatches(dataSet1.Transformacje, dataSet1.ProfileTransformacje, TransformBindingSource, TransformDetailBindingSource, "Id",
+                        "Systemowe", "Id_Zasob", TransformGrid, TransformDetailGrid, TransformSearchBox,
+                        TransformDetailSearchBox, "");
                     break;
             }
 

@@ -39,7 +39,7 @@ namespace ProfileManagerSE
             // Each element is tested once per selected profile. With several profiles selected,
             // one element can land in both lists, and the loop at the end of this method greys
             // such rows.
-            foreach (DataGridViewRow dgvr0 in MainGrid.SelectedRows)
+            foreach (DataGridViewRow dgvr0 in dgvProfiles.SelectedRows)
             {
                 foreach (DataRow dtr in EDTProfileBaza.Rows)
                 {
@@ -47,7 +47,7 @@ namespace ProfileManagerSE
                     {
                         // An element goes to the first list when the selected profile has a row
                         // for it with Field1 equal to 0. Otherwise it goes to the second list.
-                        if (PDTProfileBaza.Select(Field1 + " = 0 AND ProfileId= " + dgvr0.Cells["ID"].Value.ToString() + " AND " + KeyString + "=" + dtr[ForeignTable].ToString()).Length > 0)
+                        if (PDTProfileBaza.Select(Field1 + " = 0 AND Id_Profil= " + dgvr0.Cells["ID"].Value.ToString() + " AND " + KeyString + "=" + dtr[ForeignTable].ToString()).Length > 0)
                         {
                             mBazaElem += ", " + dtr[ForeignTable].ToString();
                         }
@@ -106,14 +106,14 @@ namespace ProfileManagerSE
             MarkChangesPending();
 
             DataGridViewRow dgr;
-            foreach (DataGridViewRow dgr0 in MainGrid.SelectedRows)
+            foreach (DataGridViewRow dgr0 in dgvProfiles.SelectedRows)
             {
                 if (Action == 1)
                 {
                     foreach (var itmDr in NDgvElements.SelectedRows)
                     {
                         dgr = (DataGridViewRow)itmDr;
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND ProfileId=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
                         if (row.Length > 0)
                         {
                             // Only the first matching row is deleted. A duplicated pair would
@@ -126,7 +126,7 @@ namespace ProfileManagerSE
                 {
                     foreach (DataGridViewRow dr in NDgvElements.Rows)
                     {
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND ProfileId=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
                         if (row.Length > 0)
                         {
                             row[0].Delete();
@@ -137,7 +137,7 @@ namespace ProfileManagerSE
                 {
                     foreach (DataGridViewRow dr in NDgvChildElements.Rows)
                     {
-                        DataRow[] row = NDataTableProfil.Select(Field1 + "= False AND ProfileId=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = NDataTableProfil.Select(Field1 + "= False AND Id_Zasob=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
                         // Adds only when no matching row exists, so repeating Add all does not
                         // create duplicate pairs.
                         if (row.Length == 0)
@@ -153,7 +153,7 @@ namespace ProfileManagerSE
                     foreach (var itmDr in NDgvChildElements.SelectedRows)
                     {
                         dgr = (DataGridViewRow)itmDr;
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND ProfileId=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
                         if (row.Length == 0)
                         {
                             NDataTableProfil.Rows.Add(Convert.ToInt32(dgr0.Cells[Field2].Value), Convert.ToInt32(dgr.Cells[Text2 + "L"].Value));
@@ -171,76 +171,76 @@ namespace ProfileManagerSE
         {
             // Each button maps to one action code on one grid pair and one profile table. Only the
             // table, the flag column and the key column differ between sections.
-            SyncRowsToTable(1, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "CanWork", "BranchId", "", "");
+            SyncRowsToTable(1, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveAllUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(2, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "CanWork", "BranchId", "", "");
+            SyncRowsToTable(2, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddAllUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(3, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "CanWork", "BranchId", "", "");
+            SyncRowsToTable(3, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddSelectedUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(4, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "CanWork", "BranchId", "", "");
+            SyncRowsToTable(4, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void RemoveSelectedReportPermissions(object sender, System.EventArgs e)
         {
-            SyncRowsToTable(1, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Activated", "CardReportId", "", "");
+            SyncRowsToTable(1, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveAllReportPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(2, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Activated", "CardReportId", "", "");
+            SyncRowsToTable(2, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddAllReportPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(3, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Activated", "CardReportId", "", "");
+            SyncRowsToTable(3, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddSelectedReportPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(4, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Activated", "CardReportId", "", "");
+            SyncRowsToTable(4, ReportGrid, ReportDetailGrid, dataSet1.ProfileZestawienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveSelectedDictionaryPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(1, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Activated", "DictionaryId", "", "");
+            SyncRowsToTable(1, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveAllDictionaryPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(2, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Activated", "DictionaryId", "", "");
+            SyncRowsToTable(2, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddAllDictionaryPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(3, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Activated", "DictionaryId", "", "");
+            SyncRowsToTable(3, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddSelectedDictionaryPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(4, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Activated", "DictionaryId", "", "");
+            SyncRowsToTable(4, DictionaryGrid, DictionaryDetailGrid, dataSet1.ProfileSlowniki, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveSelectedTransformPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(1, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Activated", "TransormationHandelId", "", "");
+            SyncRowsToTable(1, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveAllTransformPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(2, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Activated", "TransormationHandelId", "", "");
+            SyncRowsToTable(2, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddAllTransformPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(3, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Activated", "TransormationHandelId", "", "");
+            SyncRowsToTable(3, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddSelectedTransformPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(4, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Activated", "TransormationHandelId", "", "");
+            SyncRowsToTable(4, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void ApplyUserFilter(object sender, EventArgs e)
         {
@@ -257,22 +257,22 @@ namespace ProfileManagerSE
             // Searches NAZWA and NAZWA2 joined with no separator, so a term can match across the
             // join. For example, AB plus CD matches BC. ISNULL keeps a row searchable when NAZWA2
             // is null.
-            ReportBindingSource.Filter = ReportGrid.Tag.ToString() + " (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(ReportSearchBox.Text) + "%'";
+            ReportBindingSource.Filter = ReportGrid.Tag.ToString() + " and (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(ReportSearchBox.Text) + "%'";
         }
 
         private void ApplyReportDetailFilter(object sender, EventArgs e)
         {
-            ReportDetailBindingSource.Filter = ReportDetailGrid.Tag.ToString() + " (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(ReportDetailSearchBox.Text) + "%'";
+            ReportDetailBindingSource.Filter = ReportDetailGrid.Tag.ToString() + " and (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(ReportDetailSearchBox.Text) + "%'";
         }
 
         private void ApplyDictionaryFilter(object sender, EventArgs e)
         {
-            DictionaryBindingSource.Filter = DictionaryGrid.Tag.ToString() + " (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(DictionarySearchBox.Text) + "%'";
+            DictionaryBindingSource.Filter = DictionaryGrid.Tag.ToString() + " and (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(DictionarySearchBox.Text) + "%'";
         }
 
         private void ApplyDictionaryDetailFilter(object sender, EventArgs e)
         {
-            DictionaryDetailBindingSource.Filter = DictionaryDetailGrid.Tag.ToString() + " (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(DictionaryDetailSearchBox.Text) + "%'";
+            DictionaryDetailBindingSource.Filter = DictionaryDetailGrid.Tag.ToString() + " and (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(DictionaryDetailSearchBox.Text) + "%'";
         }
 
         private void ApplyTransformFilter(object sender, EventArgs e)
@@ -282,7 +282,7 @@ namespace ProfileManagerSE
 
         private void ApplyTransformDetailFilter(object sender, EventArgs e)
         {
-            TransformDetailBindingSource.Filter = TransformDetailGrid.Tag.ToString() + " (NAZWA + ISNULL(NAZWA2,'')) LIKE '%" + EscapeLikeText(TransformDetailSearchBox.Text) + "%'";
+            TransformDetailBindingSource.Filter = TransformDetailGrid.Tag.ToString() + " and " + "NAZWA LIKE '%" + EscapeLikeText(TransformDetailSearchBox.Text) + "%'";
         }
     }
 }

@@ -35,19 +35,19 @@ namespace ProfileManagerSE
           // The copy keeps the source name plus a suffix. For example, "Kasa" becomes "Kasa -
           // kopia".
           newrow["Nazwa"] = rowView["Nazwa"].ToString() + " - kopia";
-          newrow["Przelot"] = Convert.ToBoolean(rowView["Przelot"]);
-          newrow["Uproszczenia"] = Convert.ToBoolean(rowView["Uproszczenia"]);
-          newrow["Zawsze_Na_Dzis"] = Convert.ToBoolean(rowView["Zawsze_Na_Dzis"]);
-          // The copy always gets Id_Podmiot 1, whatever the source profile had.
-          newrow["Id_Podmiot"] = 1;
-          newrow["Sesja"] = Convert.ToBoolean(rowView["Sesja"]);
+          newrow["isUprawnienia"] = Convert.ToBoolean(rowView["isUprawnienia"]);
+          newrow["isZestawienia"] = Convert.ToBoolean(rowView["isZestawienia"]);
+          newrow["isSlowniki"] = Convert.ToBoolean(rowView["isSlowniki"]);
+          // The copy can always be deleted, whatever the source profile had.
+          newrow["CanBeDeleted"] = true;
+          newrow["isTransformacje"] = Convert.ToBoolean(rowView["isTransformacje"]);
           dataSet1.Profile.Rows.Add(newrow);
-          // The new Id is read right after Rows.Add and before the adapter update. Every copied
-          // child row below is linked to this value x.
-          int x = Convert.ToInt32(newrow["Id"]);
           // The parent profile is saved before any child table, so child rows are written after
           // the profile they point to.
           adapProfile.Update(dataSet1.Profile);
+          // The new Id is read after the adapter update has filled in the database key. Every
+          // copied child row below is linked to this value x.
+          int x = Convert.ToInt32(newrow["Id"]);
 
           DataRow temprow;
 
@@ -110,7 +110,7 @@ namespace ProfileManagerSE
       System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
     {
       // With no selected rows, no dialog is shown.
-      if (MainGrid.SelectedRows.Count == 0) return;
+      if (dgvProfiles.SelectedRows.Count == 0) return;
 
       if (this.exportSaveDialog.ShowDialog() == DialogResult.OK)
       {
@@ -120,21 +120,21 @@ namespace ProfileManagerSE
           string sciezka = newFile.DirectoryName + "\\temp\\";
           DataAccess.DataSyncService uriekwY = new DataAccess.DataSyncService(sciezka);
           string s = "";
-          foreach (DataGridViewRow dr in MainGrid.SelectedRows)
+          foreach (DataGridViewRow dr in dgvProfiles.SelectedRows)
           {
             s = s + ",\'" + dr.Cells["Nazwa"].Value.ToString();
           }
           uriekwY.RewriteFullRecords("Profile.xml", dataSet1.Profile.Select("Nazwa in (" + s + ")"));
-          uriekwY.jOfir73Ae("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
+          uriekwY.RewriteLinkRecords("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
           string zrod = "";
           // Only reports with Id above 0 are collected for the report filter.
           foreach (DataRow dr in dataSet1.Zestawienia.Select("Id > 0"))
           {
             zrod = zrod + ",\'" + dr["Nazwa"].ToString();
           }
-          uriekwY.jOfir73Ae("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))And Id_Zasob in (Select Id From #NewSchema1@@Zestawienia Where Nazwa in (" + zrod + "))"));
-          uriekwY.jOfir73Ae("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
-          uriekwY.jOfir73Ae("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
+          uriekwY.RewriteLinkRecords("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))And Id_Zasob in (Select Id From #NewSchema1@@Zestawienia Where Nazwa in (" + zrod + "))"));
+          uriekwY.RewriteLinkRecords("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
+          uriekwY.RewriteLinkRecords("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
 
           // Any existing file at the target is deleted first, so the archive contains only this
           // export.
