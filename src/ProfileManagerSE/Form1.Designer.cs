@@ -247,9 +247,9 @@ namespace ProfileManagerSE
 			toolStripSeparator1 = new ToolStripSeparator();
 			toolStripButton3 = new ToolStripButton();
 			toolStripButton4 = new ToolStripButton();
-			toolStripSeparator2 = new ToolStripSeparator();
-			toolStripLabel1 = new ToolStripLabel();
-			txtFilter = new ToolStripTextBox();
+			lblSzukaj = new Label();
+			txtFilter = new TextBox();
+			pnlSzukaj = new Panel();
 			toolStrip1 = new ToolStrip();
 			exportSaveDialog = new SaveFileDialog();
 			importOpenDialog = new OpenFileDialog();
@@ -333,6 +333,7 @@ namespace ProfileManagerSE
 			tabControlCategories.SuspendLayout();
 			pnlProfileDetails.SuspendLayout();
 			menuStrip1.SuspendLayout();
+			pnlSzukaj.SuspendLayout();
 			toolStrip1.SuspendLayout();
 			SuspendLayout();
 			// 
@@ -575,6 +576,7 @@ namespace ProfileManagerSE
 			flowLinks.Controls.Add(linkUzytkownicy);
 			flowLinks.Controls.Add(linkZaznacz);
 			flowLinks.Controls.Add(linkOdznacz);
+			flowLinks.AutoSize = true;
 			flowLinks.Dock = DockStyle.Top;
 			flowLinks.Name = "flowLinks";
 			flowLinks.Padding = new Padding(3);
@@ -676,6 +678,7 @@ namespace ProfileManagerSE
 			flowKody.Controls.Add(chkBracketsAndMarks);
 			flowKody.Controls.Add(chkExtendedLatin);
 			flowKody.Controls.Add(chkSymbolsBlock);
+			flowKody.AutoSize = true;
 			flowKody.Dock = DockStyle.Top;
 			flowKody.Name = "flowKody";
 			flowKody.Padding = new Padding(3);
@@ -2550,16 +2553,30 @@ namespace ProfileManagerSE
 			toolStripButton4.Text = "Odznacz wszystkie";
 			toolStripButton4.Click += new System.EventHandler(DeselectAllOnCurrentTab);
 			// 
-			// toolStripLabel1
+			// lblSzukaj
 			// 
-			toolStripLabel1.Name = "toolStripLabel1";
-			toolStripLabel1.Text = "Szukaj:";
+			lblSzukaj.AutoSize = true;
+			lblSzukaj.Location = new System.Drawing.Point(6, 7);
+			lblSzukaj.Name = "lblSzukaj";
+			lblSzukaj.TabIndex = 145;
+			lblSzukaj.Text = "Szukaj:";
 			// 
 			// txtFilter
 			// 
+			txtFilter.Location = new System.Drawing.Point(56, 4);
 			txtFilter.Name = "txtFilter";
-			txtFilter.Size = new System.Drawing.Size(200, 25);
+			txtFilter.Size = new System.Drawing.Size(250, 20);
+			txtFilter.TabIndex = 146;
 			txtFilter.TextChanged += new System.EventHandler(ApplySearchFilters);
+			// 
+			// pnlSzukaj
+			// 
+			pnlSzukaj.Controls.Add(lblSzukaj);
+			pnlSzukaj.Controls.Add(txtFilter);
+			pnlSzukaj.Dock = DockStyle.Top;
+			pnlSzukaj.Name = "pnlSzukaj";
+			pnlSzukaj.Size = new System.Drawing.Size(1084, 28);
+			pnlSzukaj.TabIndex = 147;
 			// 
 			// toolStrip1
 			// 
@@ -2568,13 +2585,10 @@ namespace ProfileManagerSE
 						toolStripButton2,
 						toolStripSeparator1,
 						toolStripButton3,
-						toolStripButton4,
-						toolStripSeparator2,
-						toolStripLabel1,
-						txtFilter});
+						toolStripButton4});
 			toolStrip1.Name = "toolStrip1";
 			toolStrip1.Size = new System.Drawing.Size(1084, 25);
-			toolStrip1.TabIndex = 145;
+			toolStrip1.TabIndex = 148;
 			// 
 			// exportSaveDialog
 			// 
@@ -2605,6 +2619,7 @@ namespace ProfileManagerSE
 			ClientSize = new System.Drawing.Size(1084, 660);
 			Controls.Add(tabMain);
 			Controls.Add(pnlProfileDetails);
+			Controls.Add(pnlSzukaj);
 			Controls.Add(toolStrip1);
 			Controls.Add(menuStrip1);
 			MainMenuStrip = menuStrip1;
@@ -2694,6 +2709,7 @@ namespace ProfileManagerSE
 			pnlProfileDetails.ResumeLayout(false);
 			menuStrip1.ResumeLayout(false);
 			menuStrip1.PerformLayout();
+			pnlSzukaj.ResumeLayout(false);
 			toolStrip1.ResumeLayout(false);
 			toolStrip1.PerformLayout();
 			ResumeLayout(false);
@@ -2923,9 +2939,9 @@ namespace ProfileManagerSE
 		private ToolStripSeparator toolStripSeparator1;
 		private ToolStripButton toolStripButton3;
 		private ToolStripButton toolStripButton4;
-		private ToolStripSeparator toolStripSeparator2;
-		private ToolStripLabel toolStripLabel1;
-		private ToolStripTextBox txtFilter;
+		private Label lblSzukaj;
+		private TextBox txtFilter;
+		private Panel pnlSzukaj;
 		private ToolStrip toolStrip1;
 		private SaveFileDialog exportSaveDialog;
 		private OpenFileDialog importOpenDialog;

@@ -70,7 +70,6 @@ namespace ProfileManagerSE
             // 
             // KeyOkButton
             // 
-            this.KeyOkButton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.KeyOkButton.Location = new System.Drawing.Point(127, 78);
             this.KeyOkButton.Name = "KeyOkButton";
             this.KeyOkButton.Size = new System.Drawing.Size(75, 23);

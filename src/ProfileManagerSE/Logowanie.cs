@@ -26,12 +26,10 @@ namespace ProfileManagerSE
         {
             // Serwer i baza pochodzą z ustawień programu, a użytkownik i hasło z okna logowania.
             SqlConnectionStringBuilder ustawienia = new SqlConnectionStringBuilder(Ustawienia.pobierzConnString());
-            if (!Ustawienia.sprawdzPolaczenieZBaza(ustawienia.DataSource, ustawienia.InitialCatalog, tb_Login.Text, tb_Haslo.Text, false, false))
-            {
+            if (Ustawienia.sprawdzPolaczenieZBaza(ustawienia.DataSource, ustawienia.InitialCatalog, tb_Login.Text, tb_Haslo.Text, false, false))
+                this.DialogResult = DialogResult.OK;
+            else
                 MessageBox.Show("Nie udało się zalogować. Sprawdź nazwę użytkownika i hasło.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                // Przycisk ma w projektancie DialogResult.OK; None pozostawia okno otwarte.
-                this.DialogResult = DialogResult.None;
-            }
         }
     }
 }
