@@ -338,7 +338,7 @@ namespace ProfileManagerSE
             codeFilterExpression = filter;
             // baseFilter supplies the closing parenthesis, so codeFilterExpression and baseFilter
             // must be used together to form a complete expression.
-            bindingSourceFilter.Filter = codeFilterExpression + baseFilter;
+            bindingSourceProfile.Filter = codeFilterExpression + baseFilter;
 
             // The other grids follow the profile filter, so they are refreshed after it changes.
             RefreshAllGridFilters();

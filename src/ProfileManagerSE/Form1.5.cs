@@ -263,7 +263,7 @@ namespace ProfileManagerSE
             baseFilter = ") and (Nazwa like '%" + searchText + "%')";
             // The code filter prefix is joined in front of the name filter, which closes its IN
             // list and adds the connector.
-            bindingSourceFilter.Filter = codeFilterExpression + baseFilter;
+            bindingSourceProfile.Filter = codeFilterExpression + baseFilter;
 
             bindingSourceNames.Filter = "(Nazwa like '%" + searchText + "%')";
             bindingSourceNamesDetail.Filter = "(Nazwa like '%" + searchText + "%')";
@@ -311,7 +311,7 @@ namespace ProfileManagerSE
             // LEN(REPLACE(nazwa,' ','')) differs from LEN(nazwa) only then. For example, 'AB C'
             // gives 3 against 4 and is picked, while 'ABC' gives 3 against 3 and is skipped. The
             // name is trimmed on both ends before the replace chain runs.
-            SqlCommand itemsCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(rtrim(ltrim(t1.nazwa)),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
+            SqlCommand itemsCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(rtrim(ltrim(t1.nazwa)),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
             "From " +
             "( " +
             "select AutoIndeks as ID,Nazwa FROM MWT.dbo.TowarKarta where LEN(REPLACE(nazwa,' ',''))<>LEN(nazwa) and PODMIOTId=1 union  " +
@@ -343,7 +343,7 @@ namespace ProfileManagerSE
             // never receives NULL. In the derived table, if Firma or Miejscowosc is NULL, the
             // whole concatenated value is NULL under default SQL Server concatenation rules. That
             // does not stop the join, because the join uses only ID.
-            SqlCommand contractorsCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(isnull(t1.nazwa,'Brak'),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
+            SqlCommand contractorsCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(isnull(t1.nazwa,'Brak'),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
             "From " +
             "( " +
             "select AutoIndeks as ID,rtrim(ltrim(Nazwa)) + ' | ' + Firma + ' | ' + Miejscowosc as Nazwa FROM MWT.dbo.Kontrahent where LEN(REPLACE(nazwa,' ',''))<>LEN(nazwa) and PODMIOTId=1 union  " +
@@ -358,7 +358,7 @@ namespace ProfileManagerSE
             // combined text always holds the ' | ' separator, which contains spaces, so any row
             // with a non-NULL Nazwa2 passes the filter. After the chain runs, Nazwa2 (or an empty
             // string when it is NULL) is appended to the result.
-            SqlCommand contractorsSecondCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(isnull(t1.nazwa,'Brak'),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') + isnull(t1.Nazwa2,'') " +
+            SqlCommand contractorsSecondCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(isnull(t1.nazwa,'Brak'),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') + isnull(t1.Nazwa2,'') " +
             "From " +
             "( " +
             "select AutoIndeks as ID,rtrim(ltrim(Nazwa1)) + ' | ' + Nazwa2 as Nazwa FROM MWT.dbo.Kontrahent where LEN(REPLACE(rtrim(ltrim(Nazwa1)) + ' | ' + Nazwa2,' ',''))<>LEN(rtrim(ltrim(Nazwa1)) + ' | ' + Nazwa2) and PODMIOTId=1 union  " +
@@ -369,7 +369,7 @@ namespace ProfileManagerSE
             ") as include1 Inner Join dbo.Kontrahent t1 on t1.AutoIndeks = include1.ID and t1.PODMIOTId=1", connection, transaction);
             contractorsSecondCommand.CommandTimeout = 0;
 
-            SqlCommand otherCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(rtrim(ltrim(t1.nazwa)),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
+            SqlCommand otherCommand = new SqlCommand("Update t1 Set t1.Nazwa=replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(rtrim(ltrim(t1.nazwa)),'i','I'),'ś','Ś'),'ę','Ę'),'ó','Ó'),'à','A'),'è','E'),'é','E'),'ë','E'),'ì','I'),'ò','O'),'ù','U'),'À','A'),'È','È'),'É','E'),'Ë','E'),'Ì','I'),'Ò','O'),'Ù','U'),'ń','Ń'),'ź','Ź') " +
             "From " +
             "( " +
             "select AutoIndeks as ID,Nazwa FROM MWT.dbo.Waluta where LEN(REPLACE(nazwa,' ',''))<>LEN(nazwa) and PODMIOTId=1 union  " +

@@ -26,7 +26,6 @@ namespace ProfileManagerSE
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
-			bindingSourceFilter = new BindingSource(components);
 			bindingSourceProfile = new BindingSource(components);
 			bsAssignedPermissions = new BindingSource(components);
 			bsAvailablePermissions = new BindingSource(components);
@@ -256,7 +255,6 @@ namespace ProfileManagerSE
 			Yrg23JavyK = new SaveFileDialog();
 			dataSet1 = new DataSet1();
 			((System.ComponentModel.ISupportInitialize)(dataSet1)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceFilter)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceProfile)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedPermissions)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailablePermissions)).BeginInit();
@@ -337,14 +335,10 @@ namespace ProfileManagerSE
 			toolStrip1.SuspendLayout();
 			SuspendLayout();
 			// 
-			// bindingSourceFilter
-			// 
-			bindingSourceFilter.DataMember = "Profile";
-			bindingSourceFilter.DataSource = dataSet1;
-			// 
 			// bindingSourceProfile
 			// 
-			bindingSourceProfile.DataSource = bindingSourceFilter;
+			bindingSourceProfile.DataMember = "Profile";
+			bindingSourceProfile.DataSource = dataSet1;
 			// 
 			// bsAssignedPermissions
 			// 
@@ -2629,7 +2623,6 @@ namespace ProfileManagerSE
 			FormClosing += new FormClosingEventHandler(OnFormClosingConfirm);
 			Load += new System.EventHandler(OnFormLoad);
 			((System.ComponentModel.ISupportInitialize)(dataSet1)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceFilter)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceProfile)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedPermissions)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailablePermissions)).EndInit();
@@ -2718,7 +2711,6 @@ namespace ProfileManagerSE
 
 		#endregion
 
-		private BindingSource bindingSourceFilter;
 		private BindingSource bindingSourceProfile;
 		private BindingSource bsAssignedPermissions;
 		private BindingSource bsAvailablePermissions;

@@ -50,7 +50,7 @@ GO
 INSERT INTO SlwGrupyTowarow (Id, Kod, ListaGrup) VALUES (1, 'OG', 'Ogólna')
 GO
 
-CREATE SCHEMA MWT
+CREATE DATABASE MWT
 GO
 CREATE TABLE MWT.dbo.TowarKarta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWT.dbo.Magazyn (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -60,7 +60,7 @@ CREATE TABLE MWT.dbo.Waluta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(
 CREATE TABLE MWT.dbo.KodKraju (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWT.dbo.Kontrahent (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, Firma varchar(200) NULL, Miejscowosc varchar(100) NULL, Nazwa1 varchar(200) NULL, Nazwa2 varchar(200) NULL, PODMIOTId int NOT NULL)
 GO
-CREATE SCHEMA MWR
+CREATE DATABASE MWR
 GO
 CREATE TABLE MWR.dbo.TowarKarta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWR.dbo.Magazyn (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -70,7 +70,7 @@ CREATE TABLE MWR.dbo.Waluta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(
 CREATE TABLE MWR.dbo.KodKraju (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWR.dbo.Kontrahent (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, Firma varchar(200) NULL, Miejscowosc varchar(100) NULL, Nazwa1 varchar(200) NULL, Nazwa2 varchar(200) NULL, PODMIOTId int NOT NULL)
 GO
-CREATE SCHEMA MWS
+CREATE DATABASE MWS
 GO
 CREATE TABLE MWS.dbo.TowarKarta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWS.dbo.Magazyn (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -80,7 +80,7 @@ CREATE TABLE MWS.dbo.Waluta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(
 CREATE TABLE MWS.dbo.KodKraju (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWS.dbo.Kontrahent (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, Firma varchar(200) NULL, Miejscowosc varchar(100) NULL, Nazwa1 varchar(200) NULL, Nazwa2 varchar(200) NULL, PODMIOTId int NOT NULL)
 GO
-CREATE SCHEMA MWB
+CREATE DATABASE MWB
 GO
 CREATE TABLE MWB.dbo.TowarKarta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWB.dbo.Magazyn (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -90,7 +90,7 @@ CREATE TABLE MWB.dbo.Waluta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(
 CREATE TABLE MWB.dbo.KodKraju (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWB.dbo.Kontrahent (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, Firma varchar(200) NULL, Miejscowosc varchar(100) NULL, Nazwa1 varchar(200) NULL, Nazwa2 varchar(200) NULL, PODMIOTId int NOT NULL)
 GO
-CREATE SCHEMA MWP
+CREATE DATABASE MWP
 GO
 CREATE TABLE MWP.dbo.TowarKarta (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE MWP.dbo.Magazyn (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -104,7 +104,7 @@ INSERT INTO MWT.dbo.TowarKarta (AutoIndeks, Nazwa, PODMIOTId) VALUES (1, 'kawa z
 INSERT INTO MWT.dbo.Magazyn (AutoIndeks, Nazwa, PODMIOTId) VALUES (2, 'magazyn główny', 1)
 INSERT INTO MWR.dbo.DefinicjaOperator (AutoIndeks, Nazwa, PODMIOTId) VALUES (3, 'operator sali', 1)
 INSERT INTO MWT.dbo.Kontrahent (AutoIndeks, Nazwa, Firma, Miejscowosc, Nazwa1, Nazwa2, PODMIOTId) VALUES (1, 'jan nowicki', 'Nowicki i syn', 'Kraków', 'jan', 'nowicki', 1)
-INSERT INTO MWT.dbo.Waluta (AutoIndeks, Nazwa, PODMIOTId) VALUES (1, 'euro waluta', 1)
+INSERT INTO MWT.dbo.Waluta (AutoIndeks, Nazwa, PODMIOTId) VALUES (1, 'złoty polski', 1)
 GO
 CREATE TABLE dbo.OperatorDefinicja (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, PODMIOTId int NOT NULL)
 CREATE TABLE dbo.Kontrahent (AutoIndeks int NOT NULL PRIMARY KEY, Nazwa varchar(200) NULL, Nazwa2 varchar(200) NULL, PODMIOTId int NOT NULL)
@@ -115,5 +115,5 @@ INSERT INTO dbo.OperatorDefinicja (AutoIndeks, Nazwa, PODMIOTId) VALUES (2, 'mag
 INSERT INTO dbo.OperatorDefinicja (AutoIndeks, Nazwa, PODMIOTId) VALUES (3, 'operator sali', 1)
 INSERT INTO dbo.OperatorDefinicja (AutoIndeks, Nazwa, PODMIOTId) VALUES (4, 'bez zmian', 1)
 INSERT INTO dbo.Kontrahent (AutoIndeks, Nazwa, Nazwa2, PODMIOTId) VALUES (1, 'jan nowicki', NULL, 1)
-INSERT INTO dbo.NazwyId (AutoIndeks, Nazwa, PODMIOTId) VALUES (1, 'euro waluta', 1)
+INSERT INTO dbo.NazwyId (AutoIndeks, Nazwa, PODMIOTId) VALUES (1, 'złoty polski', 1)
 GO
