@@ -282,9 +282,9 @@ namespace ProfileManagerSE
             for (; ; )
             {
 
-                // Keeps pumping the message queue so the UI stays responsive while this method
-                // runs. The loop has no exit condition.
-                Application.DoEvents();
+                // Waits until the caller aborts the thread. The thread has no window of its own, so
+                // pumping messages here would only reach into the UI thread's windows.
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
 
             }
         }

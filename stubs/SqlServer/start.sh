@@ -25,6 +25,10 @@ export PGOPTIONS="-c client_min_messages=warning"
 as_postgres() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else sudo -u postgres "$@"; fi; }
 
 "$here/stop.sh"
+if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then
+    echo "port $PORT is already taken by another process" >&2
+    exit 1
+fi
 mkdir -p "$run"
 
 echo "== PostgreSQL $PG_VERSION/$PG_CLUSTER"
