@@ -7,7 +7,9 @@ cd "$root"
 
 bash stubs/SqlServer/start.sh
 
-display=:$((90 + RANDOM % 100))
+n=90
+while [ -e "/tmp/.X$n-lock" ]; do n=$((n + 1)); done
+display=:$n
 Xvfb "$display" -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
 xvfb=$!
 trap 'kill $xvfb 2>/dev/null; bash stubs/SqlServer/stop.sh >/dev/null' EXIT
