@@ -99,11 +99,12 @@ namespace ProfileManagerSE
         private const string cSQL_DELETE_FROM_USERSSAFEBOX = "DELETE FROM UzytkownicyKasy WHERE IDUzytkownika = @IDUzytkownika AND IDKasy = @IDKasy";
 
         // Nazwa to nazwa właściciela układu; służy tylko do wyszukiwania i nie jest zapisywana.
-        private const string cSQL_SELECT_INTO_GRID = "SELECT g.FormName, g.IDUser, g.RowName, g.Tag, g.Width, g.Visible, g.Position, g.SortOrder, g.Rules, u.Nazwa FROM Gridy g LEFT JOIN [CDN].Uzytkownicy u ON u.Id = g.IDUser";
+        private const string cSQL_SELECT_INTO_GRID = "SELECT g.*, u.Nazwa FROM Gridy g LEFT JOIN [CDN].Uzytkownicy u ON u.Id = g.IDUser";
         // Baza w wersji 30 ma w tabeli Gridy kolumnę Rules.
         private const string cSQL_VERSION_INFIRMA = "SELECT COUNT(*) FROM sys.columns WHERE [object_id] = OBJECT_ID('Gridy') AND name = 'Rules'";
         private const string cSQL_UPDATE_SORTORDER_29 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder)";
         private const string cSQL_UPDATE_SORTORDER_30 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder, Rules) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder, @Rules)";
+        private const string cSQL_UPDATE_INTO_GRID_29 = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder WHERE FormName = @FormName AND IDUser = @UzytkownikId";
         private const string cSQL_UPDATE_INTO_GRID = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder, Rules = @Rules WHERE FormName = @FormName AND IDUser = @UzytkownikId";
         private const string cSQL_DELETE_FROM_GRID = "DELETE FROM Gridy WHERE FormName = @FormName AND IDUser = @IDUser";
         private const string cSQL_INSERT_PARAMS_FORMNAME_INT = "@FormName";
@@ -413,6 +414,7 @@ namespace ProfileManagerSE
             // The _29 statement is the default, so a database that reports no version information
             // still gets an insert command for saved grid layouts.
             string version = cSQL_UPDATE_SORTORDER_29;
+            string update = cSQL_UPDATE_INTO_GRID_29;
 
             // Only a scalar of exactly 1 switches to the _30 statement; 0, any other number or a
             // null result keeps _29, while a DBNull result makes Convert throw. ExecuteScalar
@@ -420,11 +422,11 @@ namespace ProfileManagerSE
             if (Convert.ToInt32(SQL_SPRAWDZ_WERSJE.ExecuteScalar()) == 1)
             {
                 version = cSQL_UPDATE_SORTORDER_30;
+                update = cSQL_UPDATE_INTO_GRID;
             }
 
-            // Only the insert command depends on the database version. The update and delete
-            // commands below are the same for every version, so a change to the column set has to
-            // be made in both insert statements and in the update statement.
+            // The insert and update commands depend on the database version; the delete command
+            // below is the same for every version.
             this.adapGridy.InsertCommand = new SqlCommand(version, connection);
 
             this.adapGridy.InsertCommand.Parameters.Add(cSQL_INSERT_PARAMS_FORMNAME_INT, SqlDbType.VarChar, 0, "FormName");
@@ -453,7 +455,7 @@ namespace ProfileManagerSE
 
             // The update reads from the same columns as the insert, so a layout row can be saved
             // either as new or as changed without reshaping the table.
-            this.adapGridy.UpdateCommand = new SqlCommand(cSQL_UPDATE_INTO_GRID, connection);
+            this.adapGridy.UpdateCommand = new SqlCommand(update, connection);
             this.adapGridy.UpdateCommand.Parameters.Add(cSQL_UPDATE_PARAMS_FORMNAME_INT, SqlDbType.VarChar, 0, "FormName");
 
             this.adapGridy.UpdateCommand.Parameters.Add(cSQL_UPDATE_PARAMS_IDUSER_INT, SqlDbType.Int, 0, "IDUser");

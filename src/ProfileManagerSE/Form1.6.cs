@@ -59,14 +59,13 @@ namespace ProfileManagerSE
                 }
             }
 
-            // Both filters take their search text from UserSearchBox, whichever grid pair is being
-            // refreshed.
-            BS0Profile.Filter = ForeignTable + " IN(" + mBazaElem + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(UserSearchBox.Text) + "%'";
+            // Each list takes the search text of its own box.
+            BS0Profile.Filter = ForeignTable + " IN(" + mBazaElem + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(NTBPOpis.Text) + "%'";
             // The Tag keeps only the IN clause. The Apply*Filter handlers append a search
             // condition to it, so it must not end with a search term of its own.
             NGP0Grid.Tag = ForeignTable + " IN(" + mBazaElem + ") ";
 
-            BSProfile.Filter = ForeignTable + " IN(" + mBazaProf + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(UserSearchBox.Text) + "%'";
+            BSProfile.Filter = ForeignTable + " IN(" + mBazaProf + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(NTBPWyszukaj.Text) + "%'";
             NGPGrid.Tag = ForeignTable + " IN(" + mBazaProf + ") ";
             // A row shown in both grids is greyed in both, marking an element that is only partly
             // assigned across the selected profiles.

@@ -846,7 +846,7 @@ namespace ProfileManagerSE
 			// 
 			tabWarehousesPrzycisk4.Location = new System.Drawing.Point(550, 280);
 			tabWarehousesPrzycisk4.Name = "tabWarehousesPrzycisk4";
-			tabWarehousesPrzycisk4.Size = new System.Drawing.Size(92, 23);
+			tabWarehousesPrzycisk4.Size = new System.Drawing.Size(110, 23);
 			tabWarehousesPrzycisk4.TabIndex = 39;
 			tabWarehousesPrzycisk4.Text = "Dodaj zaznaczone";
 			tabWarehousesPrzycisk4.UseVisualStyleBackColor = true;
@@ -996,7 +996,7 @@ namespace ProfileManagerSE
 			// 
 			tabSummariesPrzycisk4.Location = new System.Drawing.Point(550, 280);
 			tabSummariesPrzycisk4.Name = "tabSummariesPrzycisk4";
-			tabSummariesPrzycisk4.Size = new System.Drawing.Size(92, 23);
+			tabSummariesPrzycisk4.Size = new System.Drawing.Size(110, 23);
 			tabSummariesPrzycisk4.TabIndex = 50;
 			tabSummariesPrzycisk4.Text = "Dodaj zaznaczone";
 			tabSummariesPrzycisk4.UseVisualStyleBackColor = true;
@@ -1146,7 +1146,7 @@ namespace ProfileManagerSE
 			// 
 			tabDictionariesPrzycisk4.Location = new System.Drawing.Point(550, 280);
 			tabDictionariesPrzycisk4.Name = "tabDictionariesPrzycisk4";
-			tabDictionariesPrzycisk4.Size = new System.Drawing.Size(92, 23);
+			tabDictionariesPrzycisk4.Size = new System.Drawing.Size(110, 23);
 			tabDictionariesPrzycisk4.TabIndex = 61;
 			tabDictionariesPrzycisk4.Text = "Dodaj zaznaczone";
 			tabDictionariesPrzycisk4.UseVisualStyleBackColor = true;
@@ -1466,7 +1466,7 @@ namespace ProfileManagerSE
 			// 
 			tabCashRegistersPrzycisk4.Location = new System.Drawing.Point(550, 280);
 			tabCashRegistersPrzycisk4.Name = "tabCashRegistersPrzycisk4";
-			tabCashRegistersPrzycisk4.Size = new System.Drawing.Size(92, 23);
+			tabCashRegistersPrzycisk4.Size = new System.Drawing.Size(110, 23);
 			tabCashRegistersPrzycisk4.TabIndex = 80;
 			tabCashRegistersPrzycisk4.Text = "Dodaj zaznaczone";
 			tabCashRegistersPrzycisk4.UseVisualStyleBackColor = true;
@@ -1616,7 +1616,7 @@ namespace ProfileManagerSE
 			// 
 			tabTransformsPrzycisk4.Location = new System.Drawing.Point(550, 280);
 			tabTransformsPrzycisk4.Name = "tabTransformsPrzycisk4";
-			tabTransformsPrzycisk4.Size = new System.Drawing.Size(92, 23);
+			tabTransformsPrzycisk4.Size = new System.Drawing.Size(110, 23);
 			tabTransformsPrzycisk4.TabIndex = 91;
 			tabTransformsPrzycisk4.Text = "Dodaj zaznaczone";
 			tabTransformsPrzycisk4.UseVisualStyleBackColor = true;

@@ -93,7 +93,7 @@ static class TSql
     static bool IsName(Tok t) => t.Kind == K.Ident || t.Kind == K.Word;
 
     /// <summary>Splits a batch into statements: at ';' and before a statement keyword at the top level
-    /// (SELECT too, unless it continues a UNION, a view or an INSERT ... SELECT).</summary>
+    /// (SELECT too, unless it continues a UNION, a view or an INSERT ... SELECT; DROP not within ALTER TABLE).</summary>
     public static List<List<Tok>> Split(List<Tok> toks)
     {
         var res = new List<List<Tok>>();
@@ -104,7 +104,7 @@ static class TSql
             if (IsP(t, "(")) depth++;
             else if (IsP(t, ")")) depth--;
             if (depth == 0 && IsP(t, ";")) { if (cur.Count > 0) res.Add(cur); cur = new(); continue; }
-            if (depth == 0 && cur.Count > 0 && t.Kind == K.Word && (StmtStart.Contains(t.Text) && !Is(cur[^1], "ON")
+            if (depth == 0 && cur.Count > 0 && t.Kind == K.Word && (StmtStart.Contains(t.Text) && !Is(cur[^1], "ON") && !(Is(t, "DROP") && Is(cur[0], "ALTER"))
                 || Is(t, "SELECT") && !(Is(cur[0], "INSERT") && !cur.Any(x => Is(x, "VALUES") || Is(x, "SELECT")))
                    && !(cur[^1].Kind == K.Word && Regex.IsMatch(cur[^1].Text, "^(UNION|ALL|EXCEPT|INTERSECT|AS)$", RegexOptions.IgnoreCase))))
             { res.Add(cur); cur = new(); }

@@ -69,6 +69,10 @@ namespace ProfileManagerSE.Tests
                     Assert.Equal(new[] { 2 }, Ids(assigned));
                     ((TextBox)Ui.Get(form, c[4])).Text = "brak takiej nazwy";
                     Assert.Empty(Ids(available));
+                    // A refresh filters each list by the text of its own box.
+                    Ui.Click(form, "btnOdswiezPanel");
+                    Assert.Equal(new[] { 2 }, Ids(assigned));
+                    Assert.Empty(Ids(available));
                     form.Dispose();
                 }
             });

@@ -142,7 +142,7 @@ namespace ProfileManagerSE.Tests
                 Ui.Grid(form, "dgvPageFive").ClearSelection();
                 Ui.Click(form, "btnKopiujUklady");
                 ((ComboBox)Ui.Get(form, "profileSelector")).SelectedValue = 2;
-                shown = Ui.Grid(form, "dgvPageFive").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "/" + r.Cells[1].Value).ToArray();
+                shown = Ui.Grid(form, "dgvPageFive").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "/" + r.Cells[1].Value).OrderBy(s => s).ToArray();
                 Ui.Select(Ui.Grid(form, "dgvPageFive"), "dgvPageFiveFormName", "Dokumenty");
                 Ui.Select(Ui.Grid(form, "dgvPageFiveTargets"), "dgvPageFiveTargetsId", 3, 4);
                 Ui.Click(form, "btnKopiujUklady");
@@ -157,6 +157,39 @@ namespace ProfileManagerSE.Tests
                 Assert.Equal(new byte[] { 100, 0 }, Ui.Sql("SELECT Width FROM Gridy WHERE FormName = 'Dokumenty' AND IDUser = @p0", user));
             }
             Assert.Equal(4, Convert.ToInt32(Ui.Sql("SELECT COUNT(*) FROM Gridy")));
+        }
+
+        [Fact]
+        public void GridLayoutsAreLoadedCopiedAndSavedOnADatabaseWithoutRules()
+        {
+            Ui.ResetData();
+            Ui.Sql("ALTER TABLE Gridy DROP COLUMN Rules");
+            try
+            {
+                Ui.Sql("INSERT INTO Gridy (FormName, IDUser, RowName, Width, SortOrder) VALUES ('Dokumenty', 2, 'dgvDokumenty', @p0, 1); " +
+                    "INSERT INTO Gridy (FormName, IDUser, RowName, SortOrder) VALUES ('Dokumenty', 3, 'stary', 9)", new byte[] { 100, 0 });
+                int loaded = 0;
+                Ui.Run(() =>
+                {
+                    Form1 form = Ui.OpenMainWindow();
+                    loaded = Ui.Data(form).Gridy.Rows.Count;
+                    ((TabControl)Ui.Get(form, "tabMain")).SelectedTab = (TabPage)Ui.Get(form, "tabGrid");
+                    ((ComboBox)Ui.Get(form, "profileSelector")).SelectedValue = 2;
+                    Ui.Select(Ui.Grid(form, "dgvPageFive"), "dgvPageFiveFormName", "Dokumenty");
+                    Ui.Select(Ui.Grid(form, "dgvPageFiveTargets"), "dgvPageFiveTargetsId", 3, 4);
+                    Ui.Click(form, "btnKopiujUklady");
+                    Ui.Click(form, "toolStripButton1");
+                }, Ui.Press("OK"), Ui.Press("OK"));
+                Assert.Equal(2, loaded);
+                Assert.Equal("Operacja została zakończona.", Ui.Seen[0]);
+                foreach (int user in new[] { 3, 4 })
+                    Assert.Equal("dgvDokumenty|1", Ui.Sql("SELECT RowName + '|' + CAST(SortOrder AS varchar(10)) FROM Gridy WHERE FormName = 'Dokumenty' AND IDUser = @p0", user));
+                Assert.Equal(3, Convert.ToInt32(Ui.Sql("SELECT COUNT(*) FROM Gridy")));
+            }
+            finally
+            {
+                Ui.Sql("ALTER TABLE Gridy ADD Rules varchar(8000) NULL");
+            }
         }
     }
 }
