@@ -75,23 +75,26 @@ namespace ProfileManagerSE
                 if (!(formUstawienia.ShowDialog() == DialogResult.OK))
                 {
                     Application.Exit();
+                    return;
                 }
             }            
             try{
                 // The version check runs against the same connection; any exception is reported
-                // and the program exits.
+                // and the program exits without going on to the login.
                 if (!ContainsStoredValue())
                 {
                     MessageBox.Show("Wersja Bazy Danych jest nieodpowiednia!");
                     Ustawienia formUstawienia = new Ustawienia();
                     formUstawienia.ShowDialog();
                     Application.Exit();
+                    return;
                 }
             }
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message);
                 Application.Exit();
+                return;
             }
             
             Logowanie formLogowanie = new Logowanie();

@@ -214,7 +214,8 @@ namespace ProfileManagerSE
             th.Start();
 
             // Each table has its own try block, so an error in one Update does not stop the tables
-            // after it from being saved. No error is reported to the user.
+            // after it from being saved. The first error is kept and reported at the end.
+            Exception saveError = null;
             try
             {
                 processingForm.l_komunikat.Text = ResourceStrings.StringLookup.GetString(74036);
@@ -223,7 +224,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapProfileUprawnienia.Update(dataSet1.ProfileUprawnienia);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             try
             {
@@ -231,7 +232,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapProfileZestawienia.Update(dataSet1.ProfileZestawienia);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             try
             {
@@ -239,7 +240,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapProfileSlowniki.Update(dataSet1.ProfileSlowniki);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
             
             try
             {
@@ -247,7 +248,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapProfileTransformacje.Update(dataSet1.ProfileTransformacje);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             try
             {
@@ -255,7 +256,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapUzytkownicyMagazyny.Update(dataSet1.UzytkownicyMagazyny);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             try
             {
@@ -263,7 +264,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapUzytkownicyKasy.Update(dataSet1.UzytkownicyKasy);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             try
             {
@@ -271,7 +272,7 @@ namespace ProfileManagerSE
                 processingForm.Refresh();
                 adapGridy.Update(dataSet1.Gridy);
             }
-            catch { }
+            catch (Exception ex) { if (saveError == null) saveError = ex; }
 
             processingForm.l_komunikat.Text = ResourceStrings.StringLookup.GetString(74184);
             processingForm.Refresh();
@@ -279,9 +280,9 @@ namespace ProfileManagerSE
             // data.
             RunProcessingCommands(processingForm);
 
-            // The flag is cleared whatever the earlier steps did, so closing afterwards will not
-            // prompt again.
-            isDirty = false;
+            // The flag is cleared only when every table was saved, so closing after a failed save
+            // still prompts.
+            isDirty = saveError != null;
 
             Application.DoEvents();
 
@@ -301,8 +302,8 @@ namespace ProfileManagerSE
                 // The form is activated again so the message box opens over it and not behind the
                 // closed progress window.
                 this.Activate();
-                MessageBox.Show(ResourceStrings.StringLookup.GetString(74216),
-                this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(saveError == null ? ResourceStrings.StringLookup.GetString(74216) : "Wystąpił błąd operacji: " + saveError.Message,
+                this.ProductName, MessageBoxButtons.OK, saveError == null ? MessageBoxIcon.Information : MessageBoxIcon.Error);
             }
             catch { }
 

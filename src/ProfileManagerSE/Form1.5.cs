@@ -253,9 +253,9 @@ namespace ProfileManagerSE
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplySearchFilters(object sender, EventArgs e)
         {
-            // Doubling single quotes keeps the text inside the quoted LIKE literal of the DataView
-            // filter expression. For example, O'Brien becomes O''Brien.
-            string searchText = txtFilter.Text.Replace("'", "''");
+            // Escaping keeps the text inside the quoted LIKE literal of the DataView filter
+            // expression and its *, %, [ and ] literal. For example, O'Brien becomes O''Brien.
+            string searchText = EscapeLikeText(txtFilter.Text);
 
             // Every binding source gets the same contains-match on Nazwa, so each one's data
             // source must have a Nazwa column.
@@ -268,7 +268,8 @@ namespace ProfileManagerSE
             bindingSourceNames.Filter = "(Nazwa like '%" + searchText + "%')";
             bindingSourceNamesDetail.Filter = "(Nazwa like '%" + searchText + "%')";
             bindingSourceDescriptions.Filter = "(Nazwa like '%" + searchText + "%')";
-            bindingSourceProfileUsers.Filter = "(Nazwa like '%" + searchText + "%')";
+            // The layouts keep the user filter of profileSelector.
+            bindingSourceProfileUsers.Filter = (profileSelector.SelectedValue != null ? "IDUser=" + profileSelector.SelectedValue.ToString() + " and " : "") + "(Nazwa like '%" + searchText + "%')";
             bindingSourceOperators.Filter = "(Nazwa like '%" + searchText + "%')";
 
             bindingSourceDescriptionsDetail.Filter = "(Nazwa like '%" + searchText + "%')";

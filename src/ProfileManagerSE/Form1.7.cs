@@ -122,19 +122,24 @@ namespace ProfileManagerSE
           string s = "";
           foreach (DataGridViewRow dr in dgvProfiles.SelectedRows)
           {
-            s = s + ",\'" + dr.Cells["Nazwa"].Value.ToString();
+            s = s + (s == "" ? "\'" : ",\'") + dr.Cells["Nazwa"].Value.ToString().Replace("\'", "\'\'") + "\'";
           }
-          uriekwY.RewriteFullRecords("Profile.xml", dataSet1.Profile.Select("Nazwa in (" + s + ")"));
-          uriekwY.RewriteLinkRecords("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
-          string zrod = "";
+          DataRow[] profile = dataSet1.Profile.Select("Nazwa in (" + s + ")");
+          uriekwY.RewriteFullRecords("Profile.xml", profile);
+          // Table filters take no subqueries, so the link rows are picked by the Ids of the
+          // exported profiles.
+          string ids = "NULL";
+          foreach (DataRow dr in profile) ids = ids + "," + dr["Id"].ToString();
+          uriekwY.RewriteLinkRecords("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (" + ids + ")"));
+          string zrod = "NULL";
           // Only reports with Id above 0 are collected for the report filter.
           foreach (DataRow dr in dataSet1.Zestawienia.Select("Id > 0"))
           {
-            zrod = zrod + ",\'" + dr["Nazwa"].ToString();
+            zrod = zrod + "," + dr["Id"].ToString();
           }
-          uriekwY.RewriteLinkRecords("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))And Id_Zasob in (Select Id From #NewSchema1@@Zestawienia Where Nazwa in (" + zrod + "))"));
-          uriekwY.RewriteLinkRecords("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
-          uriekwY.RewriteLinkRecords("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (Select Id From Profile Where Nazwa in (" + s + "))"));
+          uriekwY.RewriteLinkRecords("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (" + ids + ") And Id_Zasob in (" + zrod + ")"));
+          uriekwY.RewriteLinkRecords("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (" + ids + ")"));
+          uriekwY.RewriteLinkRecords("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (" + ids + ")"));
 
           // Any existing file at the target is deleted first, so the archive contains only this
           // export.

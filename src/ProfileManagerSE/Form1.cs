@@ -161,6 +161,7 @@ namespace ProfileManagerSE
             command.CommandText = ResourceStrings.StringLookup.GetString(51544);
             command.ExecuteNonQuery();
             command.CommandText = ResourceStrings.StringLookup.GetString(51998);
+            command.ExecuteNonQuery();
         }
     }
 }

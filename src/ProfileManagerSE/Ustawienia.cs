@@ -97,10 +97,10 @@ namespace ProfileManagerSE
             else
             {
                 // próba połączenia zakończyła się powodzeniem, zapisz ustawienia i powróć do ekranu głównego programu
-                zapiszUstawienia();
                 // Settings are written only after a successful connection, so the INI file only
-                // receives settings that have just opened a connection.
+                // receives settings that have just opened a connection. A failed write clears OK.
                 this.DialogResult = DialogResult.OK;
+                zapiszUstawienia();
             }
         }
 
@@ -124,7 +124,11 @@ namespace ProfileManagerSE
                 // in pobierzConnString reads these values back.
                 plikIni.ZapiszWartosc("Sql", "Autentykacja", chk_MsSQL_autentykacja.Checked.ToString());
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Wystąpił błąd operacji: " + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                this.DialogResult = DialogResult.None;
+            }
         }
 
         /// <summary>

@@ -115,12 +115,11 @@ namespace ProfileManagerSE
             if (!(this.DialogResult == DialogResult.OK) && this.zmiany)
             {
                 if (System.Windows.Forms.MessageBox.Show("Czy chcesz zapisać zmiany w profilu?",
-                        this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // Answering No keeps the dialog open: clearing DialogResult and cancelling the
-                    // close leaves the form on screen with the edits intact.
-                    this.DialogResult = DialogResult.None;
-                    e.Cancel = true;
+                    // Answering Yes closes the dialog as OK, so the caller saves the edits; No
+                    // closes it as cancelled, and the caller drops them.
+                    this.DialogResult = DialogResult.OK;
                 }
             }
         }

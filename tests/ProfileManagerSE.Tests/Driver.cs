@@ -10,7 +10,8 @@ namespace ProfileManagerSE.Tests
     /// process: "start FOLDER ANSWER..." starts it as Startup.Launcher does with the settings file
     /// of FOLDER, "exit ANSWER..." opens the main window behind the licence check with unsaved
     /// changes and chooses Zakończ. Each answer is the text of the button to press in the next
-    /// dialog; every dialog seen is written to the standard output.
+    /// dialog; every dialog seen is written to the standard output, and so is a closing line when
+    /// Zakończ did not end the process.
     /// </summary>
     internal static class Driver
     {
@@ -31,8 +32,8 @@ namespace ProfileManagerSE.Tests
                 Ui.Set(form, "isDirty", true);
                 Ui.Click(form, "menuZakoncz");
                 Application.Run(form);
+                Console.WriteLine("koniec bez wyjścia z programu");
             }
-            Console.WriteLine("koniec bez wyjścia z programu");
         }
     }
 }

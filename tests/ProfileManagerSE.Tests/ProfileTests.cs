@@ -102,8 +102,8 @@ namespace ProfileManagerSE.Tests
         public void NameSearchCodeFilterAndSelectAll()
         {
             Ui.ResetData();
-            int[] ids = { AddProfile("Kasa"), AddProfile("Magazyn"), AddProfile("Kasa 2") };
-            string[] names = null, afterCodes = null, noCodes = null;
+            int[] ids = { AddProfile("Kasa"), AddProfile("Magazyn"), AddProfile("Kasa 2"), AddProfile("Rabat 50% [roczny]") };
+            string[] names = null, signs = null, afterCodes = null, noCodes = null;
             int selected = -1, deselected = -1;
             Ui.Run(() =>
             {
@@ -111,6 +111,10 @@ namespace ProfileManagerSE.Tests
                 DataGridView grid = Ui.Grid(form, "dgvProfiles");
                 ((TextBox)Ui.Get(form, "txtFilter")).Text = "kasa";
                 names = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvProfilesNazwa"].Value.ToString()).ToArray();
+                // Signs of the LIKE pattern in the text are matched as they are.
+                ((TextBox)Ui.Get(form, "txtFilter")).Text = "50% [r";
+                signs = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvProfilesNazwa"].Value.ToString()).ToArray();
+                ((TextBox)Ui.Get(form, "txtFilter")).Text = "kasa";
                 Ui.Click(form, "linkZaznacz");
                 selected = grid.SelectedRows.Count;
                 Ui.Click(form, "linkOdznacz");
@@ -127,6 +131,7 @@ namespace ProfileManagerSE.Tests
                 noCodes = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ID"].Value.ToString()).ToArray();
             });
             Assert.Equal(new[] { "Kasa", "Kasa 2" }, names.OrderBy(n => n));
+            Assert.Equal(new[] { "Rabat 50% [roczny]" }, signs);
             Assert.Equal(2, selected);
             Assert.Equal(0, deselected);
             Assert.Equal(new[] { ids[0].ToString(), ids[2].ToString() }, afterCodes);

@@ -46,6 +46,27 @@ namespace ProfileManagerSE.Tests
         }
 
         [Fact]
+        public void ATableThatCannotBeSavedIsReportedAndKeepsTheChangesUnsaved()
+        {
+            Ui.ResetData();
+            bool dirty = false;
+            Ui.Run(() =>
+            {
+                Form1 form = Ui.OpenMainWindow();
+                DataSet1 d = Ui.Data(form);
+                // A link with no profile is refused by the database; the tables after it are saved.
+                d.ProfileSlowniki.Rows.Add(null, 2);
+                d.UzytkownicyKasy.Rows.Add(3, 1);
+                Ui.Set(form, "isDirty", true);
+                Ui.Click(form, "toolStripButton1");
+                dirty = (bool)Ui.Get(form, "isDirty");
+            }, Ui.Press("OK"));
+            Assert.StartsWith("Wystąpił błąd operacji: ", Ui.Seen[0]);
+            Assert.True(dirty);
+            Assert.Equal(1, Ui.Sql("SELECT IDKasy FROM UzytkownicyKasy WHERE IDUzytkownika = 3"));
+        }
+
+        [Fact]
         public void AFailingNameUpdateRollsBackTheOthersWithAMessage()
         {
             Ui.ResetData();

@@ -37,7 +37,8 @@ namespace ProfileManagerSE.Tests
             string[] seen = RunProgram(out exitCode, "start", folder, "OK", "Anuluj");
             Assert.StartsWith("Nie można połączyć się z Bazą Danych.", seen[0]);
             Assert.Equal("Ustawienia", seen[1]);
-            Assert.DoesNotContain("koniec bez wyjścia z programu", seen);
+            // Cancelled settings end the start: no login follows.
+            Assert.Equal(2, seen.Length);
             Assert.Equal(0, exitCode);
             Assert.False(File.Exists(Path.Combine(folder, ".ini")));
         }
@@ -52,7 +53,7 @@ namespace ProfileManagerSE.Tests
             // program ends.
             Assert.DoesNotContain("Nie można połączyć", seen[0]);
             Assert.DoesNotContain("Ustawienia", seen);
-            Assert.DoesNotContain("koniec bez wyjścia z programu", seen);
+            Assert.DoesNotContain("Logowanie", seen);
             Assert.Equal(0, exitCode);
         }
 
