@@ -119,11 +119,15 @@ namespace DataAccess
             adapter.Fill(sourceRows);
             foreach (DataRow sourceRow in sourceRows.Rows)
             {
-                if (profiles.Select(StringResources.StringTable.U3nYtKWkP9(1362) + sourceRow[StringResources.StringTable.U3nYtKWkP9(1390)].ToString() + StringResources.StringTable.U3nYtKWkP9(1404)).Length > 0)
+                DataRow[] existingProfile = profiles.Select(StringResources.StringTable.U3nYtKWkP9(1362) + sourceRow[StringResources.StringTable.U3nYtKWkP9(1390)].ToString().Replace("'", "''") + StringResources.StringTable.U3nYtKWkP9(1404));
+                if (existingProfile.Length > 0)
                 {
                     existingProfileIds.Add(
                         Convert.ToInt32(
                             sourceRow[StringResources.StringTable.U3nYtKWkP9(1410)].ToString()));
+                    // The links of a profile that is already there go to that profile.
+                    profileIdMap.Rows.Add(Convert.ToInt32(sourceRow[StringResources.StringTable.U3nYtKWkP9(2142)]),
+                        Convert.ToInt32(existingProfile[0][StringResources.StringTable.U3nYtKWkP9(2150)]));
                 }
                 else
                 {
