@@ -1,7 +1,7 @@
 namespace ResourceStrings
 {
     /// <summary>
-    /// Stand-in: the first commit hides its strings behind this lookup, and they are not
+    /// Stand-in: the program hides its strings behind this lookup, and they are not
     /// recovered here. Every index gives an empty string, so what runs through it can't work.
     /// </summary>
     internal static class StringLookup
