@@ -17,7 +17,6 @@ namespace ProfileManagerSE
         /// master row selected in masterGrid. With several masters selected, an item linked to some
         /// of them and not to others lands in both lists, so it shows in both grids.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplyGridFilters(string suffix, DataGridView masterGrid, DataGridView assignedGrid, DataGridView availableGrid, BindingSource assignedSource, BindingSource availableSource, string keyColumn, string baseFilter, string linkMasterColumn, string masterKeyColumn, string linkItemColumn, DataTable linkTable)
         {
             var assignedIds = ResourceStrings.StringLookup.GetString(73208);
@@ -73,26 +72,22 @@ namespace ProfileManagerSE
                 }
             }
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPermissionsRemoveSelectedClick(object sender, EventArgs e)
         {
             // Mode 1 removes the permissions selected in the assigned grid from each selected
             // profile.
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73388), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 1, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73394), ResourceStrings.StringLookup.GetString(73414), ResourceStrings.StringLookup.GetString(73430), ResourceStrings.StringLookup.GetString(73452));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPermissionsRemoveAllClick(object sender, EventArgs e)
         {
             // Mode 2 removes every assigned permission from each selected profile.
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73466), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 2, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73472), ResourceStrings.StringLookup.GetString(73492), ResourceStrings.StringLookup.GetString(73508), ResourceStrings.StringLookup.GetString(73530));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPermissionsAddAllClick(object sender, EventArgs e)
         {
             // Mode 3 gives each selected profile every permission shown as available.
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73544), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 3, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73550), ResourceStrings.StringLookup.GetString(73570), ResourceStrings.StringLookup.GetString(73586), ResourceStrings.StringLookup.GetString(73608));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnPermissionsAddSelectedClick(object sender, EventArgs e)
         {
             // Mode 4 gives each selected profile only the permissions selected in the available
@@ -105,7 +100,6 @@ namespace ProfileManagerSE
         /// 4 links the selected available items. The grids are then refiltered, so they always show
         /// what the table now holds.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SyncRowsWithTable(string suffix, DataGridView masterGrid, DataGridView assignedGrid, DataGridView availableGrid, int mode, DataTable linkTable, string itemColumn, string masterKeyColumn, string linkMasterColumn, string columnPrefix)
         {
             // The form is marked dirty before any check, so even a click that changes nothing will
@@ -171,17 +165,14 @@ namespace ProfileManagerSE
             RefreshAllGridFilters();
             ShowDataSetByCategory();
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void MarkChangesPending()
         {
             isDirty = true;
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSaveClick(object sender, EventArgs e)
         {
             SaveAllAdapters();
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnFormClosingConfirm(object sender, FormClosingEventArgs e)
         {
             // The prompt appears only while unsaved edits exist. Saving clears the flag, so a
@@ -200,7 +191,6 @@ namespace ProfileManagerSE
                 }
             }
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SaveAllAdapters()
         {
             processingForm = new Przetwarzanie();
@@ -308,7 +298,6 @@ namespace ProfileManagerSE
             catch { }
 
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ReloadAllViews()
         {
             ApplyDictionaryFilter(this, null);
@@ -320,7 +309,6 @@ namespace ProfileManagerSE
             ApplyReportFilter(this, null);
             ApplyReportDetailFilter(this, null);
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RefreshAllGridFilters()
         {
             ApplyGridFilters(ResourceStrings.StringLookup.GetString(74268), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, bsAssignedPermissions, bsAvailablePermissions, ResourceStrings.StringLookup.GetString(74274), ResourceStrings.StringLookup.GetString(74288), ResourceStrings.StringLookup.GetString(74328), ResourceStrings.StringLookup.GetString(74350), ResourceStrings.StringLookup.GetString(74366), dataSet1.ProfileUprawnienia);
@@ -330,39 +318,32 @@ namespace ProfileManagerSE
             ApplyGridFilters(ResourceStrings.StringLookup.GetString(74696), dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, bsAssignedCashRegisters, bsAvailableCashRegisters, ResourceStrings.StringLookup.GetString(74702), ResourceStrings.StringLookup.GetString(74716), ResourceStrings.StringLookup.GetString(74722), ResourceStrings.StringLookup.GetString(74742), ResourceStrings.StringLookup.GetString(74756), dataSet1.UzytkownicyKasy);
             ApplyGridFilters(ResourceStrings.StringLookup.GetString(74776), dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, bsAssignedTransforms, bsAvailableTransforms, ResourceStrings.StringLookup.GetString(74782), ResourceStrings.StringLookup.GetString(74796), ResourceStrings.StringLookup.GetString(74840), ResourceStrings.StringLookup.GetString(74860), ResourceStrings.StringLookup.GetString(74874), dataSet1.ProfileTransformacje);
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSummaryRemoveSelectedClick(object sender, EventArgs e)
         {
             // Same four-mode scheme as the permission buttons, here acting on ProfileZestawienia.
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74894), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 1, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74900), ResourceStrings.StringLookup.GetString(74920), ResourceStrings.StringLookup.GetString(74936), ResourceStrings.StringLookup.GetString(74958));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSummaryRemoveAllClick(object sender, EventArgs e)
         {
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74972), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 2, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74978), ResourceStrings.StringLookup.GetString(74998), ResourceStrings.StringLookup.GetString(75014), ResourceStrings.StringLookup.GetString(75036));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSummaryAddAllClick(object sender, EventArgs e)
         {
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75050), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 3, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75056), ResourceStrings.StringLookup.GetString(75076), ResourceStrings.StringLookup.GetString(75092), ResourceStrings.StringLookup.GetString(75114));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSummaryAddSelectedClick(object sender, EventArgs e)
         {
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75128), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 4, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75134), ResourceStrings.StringLookup.GetString(75154), ResourceStrings.StringLookup.GetString(75170), ResourceStrings.StringLookup.GetString(75192));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDictionaryRemoveSelectedClick(object sender, EventArgs e)
         {
             // Same four-mode scheme, here acting on ProfileSlowniki.
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75206), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 1, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75212), ResourceStrings.StringLookup.GetString(75232), ResourceStrings.StringLookup.GetString(75246), ResourceStrings.StringLookup.GetString(75266));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDictionaryRemoveAllClick(object sender, EventArgs e)
         {
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75280), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 2, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75286), ResourceStrings.StringLookup.GetString(75306), ResourceStrings.StringLookup.GetString(75320), ResourceStrings.StringLookup.GetString(75340));
         }
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDictionaryAddAllClick(object sender, EventArgs e)
         {
             SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75354), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 3, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75360), ResourceStrings.StringLookup.GetString(75380), ResourceStrings.StringLookup.GetString(75394), ResourceStrings.StringLookup.GetString(75414));

@@ -8,14 +8,12 @@ namespace ProfileManagerSE
     public partial class Form1 : Form
     {
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OpenProfileDictionaries(object sender, EventArgs e)
         {
             // Passes the Rewizor GT label and table prefix, with mode 4, for dictionary rows.
             SyncRowsWithTable("Rewizor GT", dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 4, dataSet1.ProfileSlowniki, "Rewizor GT", "Rewizor GT", "[MWGTD2Z].[dbo]", "[MWGTD2Z]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnManageProfileLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
 
@@ -89,7 +87,6 @@ namespace ProfileManagerSE
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode1(object sender, EventArgs e)
         {
             // Each warehouse mode handler passes its mode number (1 to 4) and the table prefix for
@@ -98,25 +95,21 @@ namespace ProfileManagerSE
             SyncRowsWithTable("Baza ElleVexBasic", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 1, dataSet1.UzytkownicyMagazyny, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWTGTTESTMB]", "[MWTGTTESTMB]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode2(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexPro", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 2, dataSet1.UzytkownicyMagazyny, "Baza ElleVexPro", "Baza ElleVexPro", "[MWGTTEST2]", "[MWGTTEST2]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode3(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 3, dataSet1.UzytkownicyMagazyny, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWTGTTESTMR]", "[MWTGTTESTMR]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteWarehouseUsersMode4(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexSerwis", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 4, dataSet1.UzytkownicyMagazyny, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWGTTEST]", "[MWGTTEST]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode1(object sender, EventArgs e)
         {
             // The cash-user handlers follow the same pattern as the warehouse ones, using the
@@ -124,25 +117,21 @@ namespace ProfileManagerSE
             SyncRowsWithTable("Baza ElleVexBasic", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 1, dataSet1.UzytkownicyKasy, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode2(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexPro", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 2, dataSet1.UzytkownicyKasy, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode3(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 3, dataSet1.UzytkownicyKasy, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteCashUsersMode4(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 4, dataSet1.UzytkownicyKasy, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FilterBySelectedValue(object sender, EventArgs e)
         {
             if (profileSelector.SelectedValue != null)
@@ -159,7 +148,6 @@ namespace ProfileManagerSE
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode1(object sender, EventArgs e)
         {
             // The transformation handlers use the same mode-to-prefix mapping as the cash-user
@@ -167,30 +155,25 @@ namespace ProfileManagerSE
             SyncRowsWithTable("Baza ElleVexBasic", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 1, dataSet1.ProfileTransformacje, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode2(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexPro", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 2, dataSet1.ProfileTransformacje, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode3(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 3, dataSet1.ProfileTransformacje, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExecuteTransformationsMode4(object sender, EventArgs e)
         {
             SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 4, dataSet1.ProfileTransformacje, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnNoOpClick(object sender, EventArgs e)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CopySelectedGridRows(object sender, EventArgs e)
         {
 
@@ -250,7 +233,6 @@ namespace ProfileManagerSE
 
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ApplySearchFilters(object sender, EventArgs e)
         {
             // Escaping keeps the text inside the quoted LIKE literal of the DataView filter
@@ -277,7 +259,6 @@ namespace ProfileManagerSE
         }
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void OknoPrzetwarzanie()
         {
             for (; ; )
@@ -290,7 +271,6 @@ namespace ProfileManagerSE
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RunProcessingCommands(Przetwarzanie progressWindow)
         {
             // Assumes the connection is already open; BeginTransaction throws otherwise. Every
@@ -426,7 +406,6 @@ namespace ProfileManagerSE
 
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ShowDataSetByCategory()
         {
             // Each tab index maps to one pair of master and profile tables with their grids and
