@@ -30,53 +30,53 @@ namespace ProfileManagerSE
             }
             return escaped.ToString();
         }
-        private void FilterAndMarkMatches(DataTable EDTProfileBaza, DataTable PDTProfileBaza, BindingSource BS0Profile, BindingSource BSProfile, string ForeignTable, string Field1, string KeyString, DataGridView NGP0Grid, DataGridView NGPGrid, TextBox NTBPOpis, TextBox NTBPWyszukaj, string NStrStrings)
+        private void FilterAndMarkMatches(DataTable itemTable, DataTable linkTable, BindingSource assignedSource, BindingSource availableSource, string keyColumn, string flagColumn, string linkItemColumn, DataGridView assignedGrid, DataGridView availableGrid, TextBox assignedSearchBox, TextBox availableSearchBox, string extraFilter)
         {
             // Both IN lists start with '0' so the expression stays valid when no profile is
             // selected or no element matches. Elements 3 and 7 give "'0', 3, 7".
-            string mBazaElem = "'0'";
-            string mBazaProf = "'0'";
+            string assignedIds = "'0'";
+            string availableIds = "'0'";
             // Each element is tested once per selected profile. With several profiles selected,
             // one element can land in both lists, and the loop at the end of this method greys
             // such rows.
-            foreach (DataGridViewRow dgvr0 in dgvProfiles.SelectedRows)
+            foreach (DataGridViewRow profileRow in dgvProfiles.SelectedRows)
             {
-                foreach (DataRow dtr in EDTProfileBaza.Rows)
+                foreach (DataRow itemRow in itemTable.Rows)
                 {
-                    if (dgvr0.Cells["ID"].Value != null)
+                    if (profileRow.Cells["ID"].Value != null)
                     {
                         // An element goes to the first list when the selected profile has a row
-                        // for it with Field1 equal to 0. Otherwise it goes to the second list.
-                        if (PDTProfileBaza.Select(Field1 + " = 0 AND Id_Profil= " + dgvr0.Cells["ID"].Value.ToString() + " AND " + KeyString + "=" + dtr[ForeignTable].ToString()).Length > 0)
+                        // for it with flagColumn equal to 0. Otherwise it goes to the second list.
+                        if (linkTable.Select(flagColumn + " = 0 AND Id_Profil= " + profileRow.Cells["ID"].Value.ToString() + " AND " + linkItemColumn + "=" + itemRow[keyColumn].ToString()).Length > 0)
                         {
-                            mBazaElem += ", " + dtr[ForeignTable].ToString();
+                            assignedIds += ", " + itemRow[keyColumn].ToString();
                         }
                         else
                         {
-                            mBazaProf += ", " + dtr[ForeignTable].ToString();
+                            availableIds += ", " + itemRow[keyColumn].ToString();
                         }
                     }
                 }
             }
 
             // Each list takes the search text of its own box.
-            BS0Profile.Filter = ForeignTable + " IN(" + mBazaElem + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(NTBPOpis.Text) + "%'";
+            assignedSource.Filter = keyColumn + " IN(" + assignedIds + ") " + extraFilter + " AND " + "NAZWA LIKE '%" + EscapeLikeText(assignedSearchBox.Text) + "%'";
             // The Tag keeps only the IN clause. The Apply*Filter handlers append a search
             // condition to it, so it must not end with a search term of its own.
-            NGP0Grid.Tag = ForeignTable + " IN(" + mBazaElem + ") ";
+            assignedGrid.Tag = keyColumn + " IN(" + assignedIds + ") ";
 
-            BSProfile.Filter = ForeignTable + " IN(" + mBazaProf + ") " + NStrStrings + " AND " + "NAZWA LIKE '%" + EscapeLikeText(NTBPWyszukaj.Text) + "%'";
-            NGPGrid.Tag = ForeignTable + " IN(" + mBazaProf + ") ";
+            availableSource.Filter = keyColumn + " IN(" + availableIds + ") " + extraFilter + " AND " + "NAZWA LIKE '%" + EscapeLikeText(availableSearchBox.Text) + "%'";
+            availableGrid.Tag = keyColumn + " IN(" + availableIds + ") ";
             // A row shown in both grids is greyed in both, marking an element that is only partly
             // assigned across the selected profiles.
-            foreach (DataGridViewRow dgvr0 in NGP0Grid.Rows)
+            foreach (DataGridViewRow assignedRow in assignedGrid.Rows)
             {
-                foreach (DataGridViewRow dgvr in NGPGrid.Rows)
+                foreach (DataGridViewRow availableRow in availableGrid.Rows)
                 {
-                    if (dgvr0.Cells[ForeignTable + "L"].Value.ToString() == dgvr.Cells[ForeignTable + "L"].Value.ToString())
+                    if (assignedRow.Cells[keyColumn + "L"].Value.ToString() == availableRow.Cells[keyColumn + "L"].Value.ToString())
                     {
-                        dgvr0.DefaultCellStyle.ForeColor = Color.DarkGray;
-                        dgvr.DefaultCellStyle.ForeColor = Color.DarkGray;
+                        assignedRow.DefaultCellStyle.ForeColor = Color.DarkGray;
+                        availableRow.DefaultCellStyle.ForeColor = Color.DarkGray;
                     }
                 }
             }
@@ -93,26 +93,26 @@ namespace ProfileManagerSE
             ShowDataSetByCategory();
         }
         /// <summary>
-        /// Action selects the operation. 1 deletes the rows selected in NDgvElements, 2 deletes
-        /// every row in NDgvElements, 3 adds every row of NDgvChildElements, and 4 adds the rows
-        /// selected in NDgvChildElements. The operation is repeated for each profile selected in
-        /// MainGrid.
+        /// The mode selects the operation. 1 deletes the rows selected in assignedGrid, 2 deletes
+        /// every row in assignedGrid, 3 adds every row of availableGrid, and 4 adds the rows
+        /// selected in availableGrid. The operation is repeated for each profile selected in
+        /// dgvProfiles.
         /// </summary>
-        private void SyncRowsToTable(int Action, DataGridView NDgvElements, DataGridView NDgvChildElements, DataTable NDataTableProfil, string Field1, string Field2, string Text1, string Text2)
+        private void SyncRowsToTable(int mode, DataGridView assignedGrid, DataGridView availableGrid, DataTable linkTable, string flagColumn, string profileKeyColumn, string linkProfileColumn, string keyColumn)
         {
             // Marks the data as changed before any row is touched, so edits are flagged even when
             // nothing ends up matching.
             MarkChangesPending();
 
             DataGridViewRow dgr;
-            foreach (DataGridViewRow dgr0 in dgvProfiles.SelectedRows)
+            foreach (DataGridViewRow profileRow in dgvProfiles.SelectedRows)
             {
-                if (Action == 1)
+                if (mode == 1)
                 {
-                    foreach (var itmDr in NDgvElements.SelectedRows)
+                    foreach (var itmDr in assignedGrid.SelectedRows)
                     {
                         dgr = (DataGridViewRow)itmDr;
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = linkTable.Select(flagColumn + " = False AND Id_Zasob=" + dgr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         if (row.Length > 0)
                         {
                             // Only the first matching row is deleted. A duplicated pair would
@@ -121,41 +121,41 @@ namespace ProfileManagerSE
                         }
                     }
                 }
-                if (Action == 2)
+                if (mode == 2)
                 {
-                    foreach (DataGridViewRow dr in NDgvElements.Rows)
+                    foreach (DataGridViewRow dr in assignedGrid.Rows)
                     {
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = linkTable.Select(flagColumn + " = False AND Id_Zasob=" + dr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         if (row.Length > 0)
                         {
                             row[0].Delete();
                         }
                     }
                 }
-                if (Action == 3)
+                if (mode == 3)
                 {
-                    foreach (DataGridViewRow dr in NDgvChildElements.Rows)
+                    foreach (DataGridViewRow dr in availableGrid.Rows)
                     {
-                        DataRow[] row = NDataTableProfil.Select(Field1 + "= False AND Id_Zasob=" + dr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = linkTable.Select(flagColumn + "= False AND Id_Zasob=" + dr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         // Adds only when no matching row exists, so repeating Add all does not
                         // create duplicate pairs.
                         if (row.Length == 0)
                         {
                             // The values are positional and must follow the table's column order:
-                            // the MainGrid key first, then the element key.
-                            NDataTableProfil.Rows.Add(Convert.ToInt32(dgr0.Cells[Field2].Value), Convert.ToInt32(dr.Cells[Text2 + "L"].Value));
+                            // the dgvProfiles key first, then the element key.
+                            linkTable.Rows.Add(Convert.ToInt32(profileRow.Cells[profileKeyColumn].Value), Convert.ToInt32(dr.Cells[keyColumn + "L"].Value));
                         }
                     }
                 }
-                if (Action == 4)
+                if (mode == 4)
                 {
-                    foreach (var itmDr in NDgvChildElements.SelectedRows)
+                    foreach (var itmDr in availableGrid.SelectedRows)
                     {
                         dgr = (DataGridViewRow)itmDr;
-                        DataRow[] row = NDataTableProfil.Select(Field1 + " = False AND Id_Zasob=" + dgr.Cells[Text2 + "L"].Value.ToString() + " AND " + Text1 + "=" + dgr0.Cells[Field2].Value.ToString());
+                        DataRow[] row = linkTable.Select(flagColumn + " = False AND Id_Zasob=" + dgr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         if (row.Length == 0)
                         {
-                            NDataTableProfil.Rows.Add(Convert.ToInt32(dgr0.Cells[Field2].Value), Convert.ToInt32(dgr.Cells[Text2 + "L"].Value));
+                            linkTable.Rows.Add(Convert.ToInt32(profileRow.Cells[profileKeyColumn].Value), Convert.ToInt32(dgr.Cells[keyColumn + "L"].Value));
                         }
                     }
                 }
@@ -170,21 +170,21 @@ namespace ProfileManagerSE
         {
             // Each button maps to one action code on one grid pair and one profile table. Only the
             // table, the flag column and the key column differ between sections.
-            SyncRowsToTable(1, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
+            SyncRowsToTable(1, PermissionGrid, PermissionDetailGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
         private void RemoveAllUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(2, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
+            SyncRowsToTable(2, PermissionGrid, PermissionDetailGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddAllUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(3, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
+            SyncRowsToTable(3, PermissionGrid, PermissionDetailGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void AddSelectedUserPermissions(object sender, EventArgs e)
         {
-            SyncRowsToTable(4, UserGrid, PermissionGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
+            SyncRowsToTable(4, PermissionGrid, PermissionDetailGrid, dataSet1.ProfileUprawnienia, "Systemowe", "ID", "Id_Profil", "Id");
         }
 
         private void RemoveSelectedReportPermissions(object sender, System.EventArgs e)
@@ -241,14 +241,14 @@ namespace ProfileManagerSE
         {
             SyncRowsToTable(4, TransformGrid, TransformDetailGrid, dataSet1.ProfileTransformacje, "Systemowe", "ID", "Id_Profil", "Id");
         }
-        private void ApplyUserFilter(object sender, EventArgs e)
-        {
-            UserBindingSource.Filter = UserGrid.Tag.ToString() + " and " + "NAZWA LIKE '%" + EscapeLikeText(UserSearchBox.Text) + "%'";
-        }
-
         private void ApplyPermissionFilter(object sender, EventArgs e)
         {
             PermissionBindingSource.Filter = PermissionGrid.Tag.ToString() + " and " + "NAZWA LIKE '%" + EscapeLikeText(PermissionSearchBox.Text) + "%'";
+        }
+
+        private void ApplyPermissionDetailFilter(object sender, EventArgs e)
+        {
+            PermissionDetailBindingSource.Filter = PermissionDetailGrid.Tag.ToString() + " and " + "NAZWA LIKE '%" + EscapeLikeText(PermissionDetailSearchBox.Text) + "%'";
         }
 
         private void ApplyReportFilter(object sender, System.EventArgs e)

@@ -102,10 +102,10 @@ namespace ProfileManagerSE
         private const string cSQL_SELECT_INTO_GRID = "SELECT g.*, u.Nazwa FROM Gridy g LEFT JOIN [CDN].Uzytkownicy u ON u.Id = g.IDUser";
         // Baza w wersji 30 ma w tabeli Gridy kolumnę Rules.
         private const string cSQL_VERSION_INFIRMA = "SELECT COUNT(*) FROM sys.columns WHERE [object_id] = OBJECT_ID('Gridy') AND name = 'Rules'";
-        private const string cSQL_UPDATE_SORTORDER_29 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder)";
-        private const string cSQL_UPDATE_SORTORDER_30 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder, Rules) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder, @Rules)";
+        private const string cSQL_INSERT_INTO_GRID_29 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder)";
+        private const string cSQL_INSERT_INTO_GRID_30 = "INSERT INTO Gridy (FormName, IDUser, RowName, Tag, Width, Visible, Position, SortOrder, Rules) VALUES (@FormName, @UzytkownikId, @RowName, @Tag, @Width, @Visible, @Position, @SortOrder, @Rules)";
         private const string cSQL_UPDATE_INTO_GRID_29 = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder WHERE FormName = @FormName AND IDUser = @UzytkownikId";
-        private const string cSQL_UPDATE_INTO_GRID = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder, Rules = @Rules WHERE FormName = @FormName AND IDUser = @UzytkownikId";
+        private const string cSQL_UPDATE_INTO_GRID_30 = "UPDATE Gridy SET RowName = @RowName, Tag = @Tag, Width = @Width, Visible = @Visible, Position = @Position, SortOrder = @SortOrder, Rules = @Rules WHERE FormName = @FormName AND IDUser = @UzytkownikId";
         private const string cSQL_DELETE_FROM_GRID = "DELETE FROM Gridy WHERE FormName = @FormName AND IDUser = @IDUser";
         private const string cSQL_INSERT_PARAMS_FORMNAME_INT = "@FormName";
         private const string cSQL_INSERT_PARAMS_ROWNAME_INT = "@RowName";
@@ -409,25 +409,25 @@ namespace ProfileManagerSE
             adapGridy = new SqlDataAdapter(cSQL_SELECT_INTO_GRID, connection);
             //Sql command do wprowadzania danych
 
-            SqlCommand SQL_SPRAWDZ_WERSJE = new SqlCommand(cSQL_VERSION_INFIRMA, connection);
+            SqlCommand sprawdzWersje = new SqlCommand(cSQL_VERSION_INFIRMA, connection);
 
             // The _29 statement is the default, so a database that reports no version information
             // still gets an insert command for saved grid layouts.
-            string version = cSQL_UPDATE_SORTORDER_29;
+            string insert = cSQL_INSERT_INTO_GRID_29;
             string update = cSQL_UPDATE_INTO_GRID_29;
 
             // Only a scalar of exactly 1 switches to the _30 statement; 0, any other number or a
             // null result keeps _29, while a DBNull result makes Convert throw. ExecuteScalar
             // needs the connection already open before this method runs.
-            if (Convert.ToInt32(SQL_SPRAWDZ_WERSJE.ExecuteScalar()) == 1)
+            if (Convert.ToInt32(sprawdzWersje.ExecuteScalar()) == 1)
             {
-                version = cSQL_UPDATE_SORTORDER_30;
-                update = cSQL_UPDATE_INTO_GRID;
+                insert = cSQL_INSERT_INTO_GRID_30;
+                update = cSQL_UPDATE_INTO_GRID_30;
             }
 
             // The insert and update commands depend on the database version; the delete command
             // below is the same for every version.
-            this.adapGridy.InsertCommand = new SqlCommand(version, connection);
+            this.adapGridy.InsertCommand = new SqlCommand(insert, connection);
 
             this.adapGridy.InsertCommand.Parameters.Add(cSQL_INSERT_PARAMS_FORMNAME_INT, SqlDbType.VarChar, 0, "FormName");
 

@@ -29,8 +29,8 @@ namespace ProfileManagerSE
 			bindingSourceProfile = new BindingSource(components);
 			bsAssignedPermissions = new BindingSource(components);
 			bsAvailablePermissions = new BindingSource(components);
-			dataGridViewPrzypxUP = new DataGridView();
-			dataGridViewDostpUP = new DataGridView();
+			dgvAssignedPermissions = new DataGridView();
+			dgvAvailablePermissions = new DataGridView();
 			tabPermissionsPrzypisane = new Label();
 			tabPermissionsDostepne = new Label();
 			tabPermissionsPrzycisk1 = new Button();
@@ -67,10 +67,10 @@ namespace ProfileManagerSE
 			dgvProfilesSlowniki = new DataGridViewCheckBoxColumn();
 			dgvProfilesTransformacje = new DataGridViewCheckBoxColumn();
 			tabProfiles = new TabPage();
-			bindingSourceNames = new BindingSource(components);
+			bindingSourceWarehouses = new BindingSource(components);
 			bsAssignedWarehouses = new BindingSource(components);
 			bsAvailableWarehouses = new BindingSource(components);
-			dgvPageTwo = new DataGridView();
+			dgvWarehouses = new DataGridView();
 			tabWarehousesPrzypisane = new Label();
 			dgvAssignedWarehouses = new DataGridView();
 			tabWarehousesPrzycisk1 = new Button();
@@ -81,10 +81,10 @@ namespace ProfileManagerSE
 			tabWarehousesDostepne = new Label();
 			dgvAvailableWarehouses = new DataGridView();
 			tabWarehouses = new TabPage();
-			bindingSourceDescriptions = new BindingSource(components);
+			bindingSourceSummaries = new BindingSource(components);
 			bsAssignedSummaries = new BindingSource(components);
 			bsAvailableSummaries = new BindingSource(components);
-			dgvPageThree = new DataGridView();
+			dgvSummaries = new DataGridView();
 			tabSummariesPrzypisane = new Label();
 			dgvAssignedSummaries = new DataGridView();
 			tabSummariesPrzycisk1 = new Button();
@@ -95,10 +95,10 @@ namespace ProfileManagerSE
 			tabSummariesDostepne = new Label();
 			dgvAvailableSummaries = new DataGridView();
 			tabSummaries = new TabPage();
-			bindingSourceDescriptionsDetail = new BindingSource(components);
+			bindingSourceDictionaries = new BindingSource(components);
 			bsAssignedDictionaries = new BindingSource(components);
 			bsAvailableDictionaries = new BindingSource(components);
-			dgvPageFour = new DataGridView();
+			dgvDictionaries = new DataGridView();
 			tabDictionariesPrzypisane = new Label();
 			dgvAssignedDictionaries = new DataGridView();
 			tabDictionariesPrzycisk1 = new Button();
@@ -110,27 +110,27 @@ namespace ProfileManagerSE
 			dgvAvailableDictionaries = new DataGridView();
 			tabDictionaries = new TabPage();
 			bindingSourceOperators = new BindingSource(components);
-			bindingSourceProfileUsers = new BindingSource(components);
-			bindingSourceProfileUsersFiltered = new BindingSource(components);
+			bindingSourceLayouts = new BindingSource(components);
+			bindingSourceLayoutsFiltered = new BindingSource(components);
 			bindingSourceGridTargets = new BindingSource(components);
 			lblProfileSelector = new Label();
 			profileSelector = new ComboBox();
-			dgvPageFive = new DataGridView();
-			dgvPageFiveNazwa = new DataGridViewTextBoxColumn();
-			dgvPageFiveFormName = new DataGridViewTextBoxColumn();
-			dgvPageFiveRowName = new DataGridViewTextBoxColumn();
-			dgvPageFiveSortOrder = new DataGridViewTextBoxColumn();
-			lblPageFiveTargets = new Label();
-			lblPageFive = new Label();
-			dgvPageFiveTargets = new DataGridView();
-			dgvPageFiveTargetsId = new DataGridViewTextBoxColumn();
-			dgvPageFiveTargetsNazwa = new DataGridViewTextBoxColumn();
+			dgvLayouts = new DataGridView();
+			dgvLayoutsNazwa = new DataGridViewTextBoxColumn();
+			dgvLayoutsFormName = new DataGridViewTextBoxColumn();
+			dgvLayoutsRowName = new DataGridViewTextBoxColumn();
+			dgvLayoutsSortOrder = new DataGridViewTextBoxColumn();
+			lblLayoutTargets = new Label();
+			lblLayouts = new Label();
+			dgvLayoutTargets = new DataGridView();
+			dgvLayoutTargetsId = new DataGridViewTextBoxColumn();
+			dgvLayoutTargetsNazwa = new DataGridViewTextBoxColumn();
 			btnKopiujUklady = new Button();
 			tabGrid = new TabPage();
 			bindingSourceKasy = new BindingSource(components);
 			bsAssignedCashRegisters = new BindingSource(components);
 			bsAvailableCashRegisters = new BindingSource(components);
-			dgvPageSix = new DataGridView();
+			dgvCashRegisters = new DataGridView();
 			tabCashRegistersPrzypisane = new Label();
 			dgvAssignedCashRegisters = new DataGridView();
 			tabCashRegistersPrzycisk1 = new Button();
@@ -141,10 +141,10 @@ namespace ProfileManagerSE
 			tabCashRegistersDostepne = new Label();
 			dgvAvailableCashRegisters = new DataGridView();
 			tabCashRegisters = new TabPage();
-			bindingSourceNamesDetail = new BindingSource(components);
+			bindingSourceTransforms = new BindingSource(components);
 			bsAssignedTransforms = new BindingSource(components);
 			bsAvailableTransforms = new BindingSource(components);
-			dgvPageSeven = new DataGridView();
+			dgvTransforms = new DataGridView();
 			tabTransformsPrzypisane = new Label();
 			dgvAssignedTransforms = new DataGridView();
 			tabTransformsPrzycisk1 = new Button();
@@ -156,24 +156,24 @@ namespace ProfileManagerSE
 			dgvAvailableTransforms = new DataGridView();
 			tabTransforms = new TabPage();
 			tabMain = new TabControl();
-			UserBindingSource = new BindingSource(components);
 			PermissionBindingSource = new BindingSource(components);
+			PermissionDetailBindingSource = new BindingSource(components);
 			tabCatUprawnieniaPrzypisane = new Label();
-			UserSearchBox = new TextBox();
-			UserGrid = new DataGridView();
-			UserGridIdL = new DataGridViewTextBoxColumn();
-			UserGridNazwa = new DataGridViewTextBoxColumn();
-			UserGridKategoria = new DataGridViewTextBoxColumn();
-			tabCatUprawnieniaPrzycisk1 = new Button();
-			tabCatUprawnieniaPrzycisk2 = new Button();
-			tabCatUprawnieniaPrzycisk3 = new Button();
-			tabCatUprawnieniaPrzycisk4 = new Button();
-			tabCatUprawnieniaDostepne = new Label();
 			PermissionSearchBox = new TextBox();
 			PermissionGrid = new DataGridView();
 			PermissionGridIdL = new DataGridViewTextBoxColumn();
 			PermissionGridNazwa = new DataGridViewTextBoxColumn();
 			PermissionGridKategoria = new DataGridViewTextBoxColumn();
+			tabCatUprawnieniaPrzycisk1 = new Button();
+			tabCatUprawnieniaPrzycisk2 = new Button();
+			tabCatUprawnieniaPrzycisk3 = new Button();
+			tabCatUprawnieniaPrzycisk4 = new Button();
+			tabCatUprawnieniaDostepne = new Label();
+			PermissionDetailSearchBox = new TextBox();
+			PermissionDetailGrid = new DataGridView();
+			PermissionDetailGridIdL = new DataGridViewTextBoxColumn();
+			PermissionDetailGridNazwa = new DataGridViewTextBoxColumn();
+			PermissionDetailGridKategoria = new DataGridViewTextBoxColumn();
 			tabCatUprawnienia = new TabPage();
 			ReportBindingSource = new BindingSource(components);
 			ReportDetailBindingSource = new BindingSource(components);
@@ -241,66 +241,66 @@ namespace ProfileManagerSE
 			menuOProgramie = new ToolStripMenuItem();
 			menuPomoc = new ToolStripMenuItem();
 			menuStrip1 = new MenuStrip();
-			toolStripButton1 = new ToolStripButton();
-			toolStripButton2 = new ToolStripButton();
+			toolStripZapisz = new ToolStripButton();
+			toolStripOdswiez = new ToolStripButton();
 			toolStripSeparator1 = new ToolStripSeparator();
-			toolStripButton3 = new ToolStripButton();
-			toolStripButton4 = new ToolStripButton();
+			toolStripZaznacz = new ToolStripButton();
+			toolStripOdznacz = new ToolStripButton();
 			lblSzukaj = new Label();
 			txtFilter = new TextBox();
 			pnlSzukaj = new Panel();
 			toolStrip1 = new ToolStrip();
 			exportSaveDialog = new SaveFileDialog();
 			importOpenDialog = new OpenFileDialog();
-			Yrg23JavyK = new SaveFileDialog();
+			printSaveDialog = new SaveFileDialog();
 			dataSet1 = new DataSet1();
 			((System.ComponentModel.ISupportInitialize)(dataSet1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceProfile)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedPermissions)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailablePermissions)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dataGridViewPrzypxUP)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dataGridViewDostpUP)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvAssignedPermissions)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvAvailablePermissions)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvProfiles)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceNames)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceWarehouses)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedWarehouses)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableWarehouses)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageTwo)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvWarehouses)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedWarehouses)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableWarehouses)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceDescriptions)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceSummaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedSummaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableSummaries)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageThree)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvSummaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedSummaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableSummaries)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceDescriptionsDetail)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceDictionaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedDictionaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableDictionaries)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFour)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvDictionaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedDictionaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableDictionaries)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceOperators)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceProfileUsers)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceProfileUsersFiltered)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceLayouts)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceLayoutsFiltered)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceGridTargets)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFive)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFiveTargets)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvLayouts)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvLayoutTargets)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceKasy)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedCashRegisters)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableCashRegisters)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageSix)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvCashRegisters)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedCashRegisters)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableCashRegisters)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceNamesDetail)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceTransforms)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedTransforms)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableTransforms)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageSeven)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(dgvTransforms)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedTransforms)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableTransforms)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(UserBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(PermissionBindingSource)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(UserGrid)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(PermissionDetailBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(PermissionGrid)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(PermissionDetailGrid)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(ReportBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(ReportDetailBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(ReportGrid)).BeginInit();
@@ -350,37 +350,37 @@ namespace ProfileManagerSE
 			bsAvailablePermissions.DataMember = "Uprawnienia";
 			bsAvailablePermissions.DataSource = dataSet1;
 			// 
-			// dataGridViewPrzypxUP
+			// dgvAssignedPermissions
 			// 
-			dataGridViewPrzypxUP.AllowUserToAddRows = false;
-			dataGridViewPrzypxUP.AllowUserToDeleteRows = false;
-			dataGridViewPrzypxUP.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dataGridViewPrzypxUP.DataSource = bsAssignedPermissions;
-			dataGridViewPrzypxUP.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-			dataGridViewPrzypxUP.Location = new System.Drawing.Point(6, 24);
-			dataGridViewPrzypxUP.Name = "dataGridViewPrzypxUP";
-			dataGridViewPrzypxUP.ReadOnly = true;
-			dataGridViewPrzypxUP.RowHeadersVisible = false;
-			dataGridViewPrzypxUP.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dataGridViewPrzypxUP.Size = new System.Drawing.Size(640, 250);
-			dataGridViewPrzypxUP.TabIndex = 1;
-			dataGridViewPrzypxUP.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvAssignedPermissions.AllowUserToAddRows = false;
+			dgvAssignedPermissions.AllowUserToDeleteRows = false;
+			dgvAssignedPermissions.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvAssignedPermissions.DataSource = bsAssignedPermissions;
+			dgvAssignedPermissions.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+			dgvAssignedPermissions.Location = new System.Drawing.Point(6, 24);
+			dgvAssignedPermissions.Name = "dgvAssignedPermissions";
+			dgvAssignedPermissions.ReadOnly = true;
+			dgvAssignedPermissions.RowHeadersVisible = false;
+			dgvAssignedPermissions.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvAssignedPermissions.Size = new System.Drawing.Size(640, 250);
+			dgvAssignedPermissions.TabIndex = 1;
+			dgvAssignedPermissions.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
-			// dataGridViewDostpUP
+			// dgvAvailablePermissions
 			// 
-			dataGridViewDostpUP.AllowUserToAddRows = false;
-			dataGridViewDostpUP.AllowUserToDeleteRows = false;
-			dataGridViewDostpUP.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dataGridViewDostpUP.DataSource = bsAvailablePermissions;
-			dataGridViewDostpUP.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-			dataGridViewDostpUP.Location = new System.Drawing.Point(6, 328);
-			dataGridViewDostpUP.Name = "dataGridViewDostpUP";
-			dataGridViewDostpUP.ReadOnly = true;
-			dataGridViewDostpUP.RowHeadersVisible = false;
-			dataGridViewDostpUP.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dataGridViewDostpUP.Size = new System.Drawing.Size(640, 222);
-			dataGridViewDostpUP.TabIndex = 2;
-			dataGridViewDostpUP.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvAvailablePermissions.AllowUserToAddRows = false;
+			dgvAvailablePermissions.AllowUserToDeleteRows = false;
+			dgvAvailablePermissions.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvAvailablePermissions.DataSource = bsAvailablePermissions;
+			dgvAvailablePermissions.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+			dgvAvailablePermissions.Location = new System.Drawing.Point(6, 328);
+			dgvAvailablePermissions.Name = "dgvAvailablePermissions";
+			dgvAvailablePermissions.ReadOnly = true;
+			dgvAvailablePermissions.RowHeadersVisible = false;
+			dgvAvailablePermissions.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvAvailablePermissions.Size = new System.Drawing.Size(640, 222);
+			dgvAvailablePermissions.TabIndex = 2;
+			dgvAvailablePermissions.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabPermissionsPrzypisane
 			// 
@@ -447,19 +447,19 @@ namespace ProfileManagerSE
 			tabPermissionsOdswiez.TabIndex = 9;
 			tabPermissionsOdswiez.Text = "Odśwież";
 			tabPermissionsOdswiez.UseVisualStyleBackColor = true;
-			tabPermissionsOdswiez.Click += new System.EventHandler(RefreshHandler1);
+			tabPermissionsOdswiez.Click += new System.EventHandler(OnPermissionsRefreshClick);
 			// 
 			// tabPermissions
 			// 
 			tabPermissions.Controls.Add(tabPermissionsPrzypisane);
-			tabPermissions.Controls.Add(dataGridViewPrzypxUP);
+			tabPermissions.Controls.Add(dgvAssignedPermissions);
 			tabPermissions.Controls.Add(tabPermissionsPrzycisk1);
 			tabPermissions.Controls.Add(tabPermissionsPrzycisk2);
 			tabPermissions.Controls.Add(tabPermissionsPrzycisk3);
 			tabPermissions.Controls.Add(tabPermissionsPrzycisk4);
 			tabPermissions.Controls.Add(tabPermissionsOdswiez);
 			tabPermissions.Controls.Add(tabPermissionsDostepne);
-			tabPermissions.Controls.Add(dataGridViewDostpUP);
+			tabPermissions.Controls.Add(dgvAvailablePermissions);
 			tabPermissions.Location = new System.Drawing.Point(4, 22);
 			tabPermissions.Name = "tabPermissions";
 			tabPermissions.Padding = new Padding(3);
@@ -757,10 +757,10 @@ namespace ProfileManagerSE
 			tabProfiles.Text = "Profile";
 			tabProfiles.UseVisualStyleBackColor = true;
 			// 
-			// bindingSourceNames
+			// bindingSourceWarehouses
 			// 
-			bindingSourceNames.DataMember = "Magazyny";
-			bindingSourceNames.DataSource = dataSet1;
+			bindingSourceWarehouses.DataMember = "Magazyny";
+			bindingSourceWarehouses.DataSource = dataSet1;
 			// 
 			// bsAssignedWarehouses
 			// 
@@ -772,21 +772,21 @@ namespace ProfileManagerSE
 			bsAvailableWarehouses.DataMember = "Uzytkownicy";
 			bsAvailableWarehouses.DataSource = dataSet1;
 			// 
-			// dgvPageTwo
+			// dgvWarehouses
 			// 
-			dgvPageTwo.AllowUserToAddRows = false;
-			dgvPageTwo.AllowUserToDeleteRows = false;
-			dgvPageTwo.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageTwo.DataSource = bindingSourceNames;
-			dgvPageTwo.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageTwo.Location = new System.Drawing.Point(6, 6);
-			dgvPageTwo.Name = "dgvPageTwo";
-			dgvPageTwo.ReadOnly = true;
-			dgvPageTwo.RowHeadersVisible = false;
-			dgvPageTwo.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageTwo.Size = new System.Drawing.Size(250, 573);
-			dgvPageTwo.TabIndex = 33;
-			dgvPageTwo.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvWarehouses.AllowUserToAddRows = false;
+			dgvWarehouses.AllowUserToDeleteRows = false;
+			dgvWarehouses.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvWarehouses.DataSource = bindingSourceWarehouses;
+			dgvWarehouses.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvWarehouses.Location = new System.Drawing.Point(6, 6);
+			dgvWarehouses.Name = "dgvWarehouses";
+			dgvWarehouses.ReadOnly = true;
+			dgvWarehouses.RowHeadersVisible = false;
+			dgvWarehouses.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvWarehouses.Size = new System.Drawing.Size(250, 573);
+			dgvWarehouses.TabIndex = 33;
+			dgvWarehouses.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabWarehousesPrzypisane
 			// 
@@ -820,7 +820,7 @@ namespace ProfileManagerSE
 			tabWarehousesPrzycisk1.TabIndex = 36;
 			tabWarehousesPrzycisk1.Text = "Usuń zaznaczone";
 			tabWarehousesPrzycisk1.UseVisualStyleBackColor = true;
-			tabWarehousesPrzycisk1.Click += new System.EventHandler(ExecuteWarehouseUsersMode1);
+			tabWarehousesPrzycisk1.Click += new System.EventHandler(OnWarehouseRemoveSelectedClick);
 			// 
 			// tabWarehousesPrzycisk2
 			// 
@@ -830,7 +830,7 @@ namespace ProfileManagerSE
 			tabWarehousesPrzycisk2.TabIndex = 37;
 			tabWarehousesPrzycisk2.Text = "Usuń wszystkie";
 			tabWarehousesPrzycisk2.UseVisualStyleBackColor = true;
-			tabWarehousesPrzycisk2.Click += new System.EventHandler(ExecuteWarehouseUsersMode2);
+			tabWarehousesPrzycisk2.Click += new System.EventHandler(OnWarehouseRemoveAllClick);
 			// 
 			// tabWarehousesPrzycisk3
 			// 
@@ -840,7 +840,7 @@ namespace ProfileManagerSE
 			tabWarehousesPrzycisk3.TabIndex = 38;
 			tabWarehousesPrzycisk3.Text = "Dodaj wszystkie";
 			tabWarehousesPrzycisk3.UseVisualStyleBackColor = true;
-			tabWarehousesPrzycisk3.Click += new System.EventHandler(ExecuteWarehouseUsersMode3);
+			tabWarehousesPrzycisk3.Click += new System.EventHandler(OnWarehouseAddAllClick);
 			// 
 			// tabWarehousesPrzycisk4
 			// 
@@ -850,7 +850,7 @@ namespace ProfileManagerSE
 			tabWarehousesPrzycisk4.TabIndex = 39;
 			tabWarehousesPrzycisk4.Text = "Dodaj zaznaczone";
 			tabWarehousesPrzycisk4.UseVisualStyleBackColor = true;
-			tabWarehousesPrzycisk4.Click += new System.EventHandler(ExecuteWarehouseUsersMode4);
+			tabWarehousesPrzycisk4.Click += new System.EventHandler(OnWarehouseAddSelectedClick);
 			// 
 			// tabWarehousesOdswiez
 			// 
@@ -861,7 +861,7 @@ namespace ProfileManagerSE
 			tabWarehousesOdswiez.TabIndex = 40;
 			tabWarehousesOdswiez.Text = "Odśwież";
 			tabWarehousesOdswiez.UseVisualStyleBackColor = true;
-			tabWarehousesOdswiez.Click += new System.EventHandler(RefreshHandler2);
+			tabWarehousesOdswiez.Click += new System.EventHandler(OnWarehouseRefreshClick);
 			// 
 			// tabWarehousesDostepne
 			// 
@@ -889,7 +889,7 @@ namespace ProfileManagerSE
 			// 
 			// tabWarehouses
 			// 
-			tabWarehouses.Controls.Add(dgvPageTwo);
+			tabWarehouses.Controls.Add(dgvWarehouses);
 			tabWarehouses.Controls.Add(tabWarehousesPrzypisane);
 			tabWarehouses.Controls.Add(dgvAssignedWarehouses);
 			tabWarehouses.Controls.Add(tabWarehousesPrzycisk1);
@@ -907,10 +907,10 @@ namespace ProfileManagerSE
 			tabWarehouses.Text = "Magazyny";
 			tabWarehouses.UseVisualStyleBackColor = true;
 			// 
-			// bindingSourceDescriptions
+			// bindingSourceSummaries
 			// 
-			bindingSourceDescriptions.DataMember = "Zestawienia";
-			bindingSourceDescriptions.DataSource = dataSet1;
+			bindingSourceSummaries.DataMember = "Zestawienia";
+			bindingSourceSummaries.DataSource = dataSet1;
 			// 
 			// bsAssignedSummaries
 			// 
@@ -922,21 +922,21 @@ namespace ProfileManagerSE
 			bsAvailableSummaries.DataMember = "Profile";
 			bsAvailableSummaries.DataSource = dataSet1;
 			// 
-			// dgvPageThree
+			// dgvSummaries
 			// 
-			dgvPageThree.AllowUserToAddRows = false;
-			dgvPageThree.AllowUserToDeleteRows = false;
-			dgvPageThree.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageThree.DataSource = bindingSourceDescriptions;
-			dgvPageThree.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageThree.Location = new System.Drawing.Point(6, 6);
-			dgvPageThree.Name = "dgvPageThree";
-			dgvPageThree.ReadOnly = true;
-			dgvPageThree.RowHeadersVisible = false;
-			dgvPageThree.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageThree.Size = new System.Drawing.Size(250, 573);
-			dgvPageThree.TabIndex = 44;
-			dgvPageThree.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvSummaries.AllowUserToAddRows = false;
+			dgvSummaries.AllowUserToDeleteRows = false;
+			dgvSummaries.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvSummaries.DataSource = bindingSourceSummaries;
+			dgvSummaries.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvSummaries.Location = new System.Drawing.Point(6, 6);
+			dgvSummaries.Name = "dgvSummaries";
+			dgvSummaries.ReadOnly = true;
+			dgvSummaries.RowHeadersVisible = false;
+			dgvSummaries.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvSummaries.Size = new System.Drawing.Size(250, 573);
+			dgvSummaries.TabIndex = 44;
+			dgvSummaries.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabSummariesPrzypisane
 			// 
@@ -1011,7 +1011,7 @@ namespace ProfileManagerSE
 			tabSummariesOdswiez.TabIndex = 51;
 			tabSummariesOdswiez.Text = "Odśwież";
 			tabSummariesOdswiez.UseVisualStyleBackColor = true;
-			tabSummariesOdswiez.Click += new System.EventHandler(RefreshHandler3);
+			tabSummariesOdswiez.Click += new System.EventHandler(OnSummaryRefreshClick);
 			// 
 			// tabSummariesDostepne
 			// 
@@ -1039,7 +1039,7 @@ namespace ProfileManagerSE
 			// 
 			// tabSummaries
 			// 
-			tabSummaries.Controls.Add(dgvPageThree);
+			tabSummaries.Controls.Add(dgvSummaries);
 			tabSummaries.Controls.Add(tabSummariesPrzypisane);
 			tabSummaries.Controls.Add(dgvAssignedSummaries);
 			tabSummaries.Controls.Add(tabSummariesPrzycisk1);
@@ -1057,10 +1057,10 @@ namespace ProfileManagerSE
 			tabSummaries.Text = "Zestawienia";
 			tabSummaries.UseVisualStyleBackColor = true;
 			// 
-			// bindingSourceDescriptionsDetail
+			// bindingSourceDictionaries
 			// 
-			bindingSourceDescriptionsDetail.DataMember = "Slowniki";
-			bindingSourceDescriptionsDetail.DataSource = dataSet1;
+			bindingSourceDictionaries.DataMember = "Slowniki";
+			bindingSourceDictionaries.DataSource = dataSet1;
 			// 
 			// bsAssignedDictionaries
 			// 
@@ -1072,21 +1072,21 @@ namespace ProfileManagerSE
 			bsAvailableDictionaries.DataMember = "Profile";
 			bsAvailableDictionaries.DataSource = dataSet1;
 			// 
-			// dgvPageFour
+			// dgvDictionaries
 			// 
-			dgvPageFour.AllowUserToAddRows = false;
-			dgvPageFour.AllowUserToDeleteRows = false;
-			dgvPageFour.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageFour.DataSource = bindingSourceDescriptionsDetail;
-			dgvPageFour.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageFour.Location = new System.Drawing.Point(6, 6);
-			dgvPageFour.Name = "dgvPageFour";
-			dgvPageFour.ReadOnly = true;
-			dgvPageFour.RowHeadersVisible = false;
-			dgvPageFour.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageFour.Size = new System.Drawing.Size(250, 573);
-			dgvPageFour.TabIndex = 55;
-			dgvPageFour.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvDictionaries.AllowUserToAddRows = false;
+			dgvDictionaries.AllowUserToDeleteRows = false;
+			dgvDictionaries.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvDictionaries.DataSource = bindingSourceDictionaries;
+			dgvDictionaries.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvDictionaries.Location = new System.Drawing.Point(6, 6);
+			dgvDictionaries.Name = "dgvDictionaries";
+			dgvDictionaries.ReadOnly = true;
+			dgvDictionaries.RowHeadersVisible = false;
+			dgvDictionaries.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvDictionaries.Size = new System.Drawing.Size(250, 573);
+			dgvDictionaries.TabIndex = 55;
+			dgvDictionaries.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabDictionariesPrzypisane
 			// 
@@ -1150,7 +1150,7 @@ namespace ProfileManagerSE
 			tabDictionariesPrzycisk4.TabIndex = 61;
 			tabDictionariesPrzycisk4.Text = "Dodaj zaznaczone";
 			tabDictionariesPrzycisk4.UseVisualStyleBackColor = true;
-			tabDictionariesPrzycisk4.Click += new System.EventHandler(OpenProfileDictionaries);
+			tabDictionariesPrzycisk4.Click += new System.EventHandler(OnDictionaryAddSelectedClick);
 			// 
 			// tabDictionariesOdswiez
 			// 
@@ -1161,7 +1161,7 @@ namespace ProfileManagerSE
 			tabDictionariesOdswiez.TabIndex = 62;
 			tabDictionariesOdswiez.Text = "Odśwież";
 			tabDictionariesOdswiez.UseVisualStyleBackColor = true;
-			tabDictionariesOdswiez.Click += new System.EventHandler(RefreshHandler4);
+			tabDictionariesOdswiez.Click += new System.EventHandler(OnDictionaryRefreshClick);
 			// 
 			// tabDictionariesDostepne
 			// 
@@ -1189,7 +1189,7 @@ namespace ProfileManagerSE
 			// 
 			// tabDictionaries
 			// 
-			tabDictionaries.Controls.Add(dgvPageFour);
+			tabDictionaries.Controls.Add(dgvDictionaries);
 			tabDictionaries.Controls.Add(tabDictionariesPrzypisane);
 			tabDictionaries.Controls.Add(dgvAssignedDictionaries);
 			tabDictionaries.Controls.Add(tabDictionariesPrzycisk1);
@@ -1212,15 +1212,15 @@ namespace ProfileManagerSE
 			bindingSourceOperators.DataMember = "Uzytkownicy";
 			bindingSourceOperators.DataSource = dataSet1;
 			// 
-			// bindingSourceProfileUsers
+			// bindingSourceLayouts
 			// 
-			bindingSourceProfileUsers.DataMember = "Gridy";
-			bindingSourceProfileUsers.DataSource = dataSet1;
+			bindingSourceLayouts.DataMember = "Gridy";
+			bindingSourceLayouts.DataSource = dataSet1;
 			// 
-			// bindingSourceProfileUsersFiltered
+			// bindingSourceLayoutsFiltered
 			// 
-			bindingSourceProfileUsersFiltered.DataMember = "Gridy";
-			bindingSourceProfileUsersFiltered.DataSource = dataSet1;
+			bindingSourceLayoutsFiltered.DataMember = "Gridy";
+			bindingSourceLayoutsFiltered.DataSource = dataSet1;
 			// 
 			// bindingSourceGridTargets
 			// 
@@ -1247,107 +1247,107 @@ namespace ProfileManagerSE
 			profileSelector.ValueMember = "Id";
 			profileSelector.SelectedValueChanged += new System.EventHandler(FilterBySelectedValue);
 			// 
-			// dgvPageFive
+			// dgvLayouts
 			// 
-			dgvPageFive.AllowUserToAddRows = false;
-			dgvPageFive.AllowUserToDeleteRows = false;
-			dgvPageFive.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageFive.AutoGenerateColumns = false;
-			dgvPageFive.Columns.AddRange(new DataGridViewColumn[] {
-						dgvPageFiveNazwa,
-						dgvPageFiveFormName,
-						dgvPageFiveRowName,
-						dgvPageFiveSortOrder});
-			dgvPageFive.DataSource = bindingSourceProfileUsers;
-			dgvPageFive.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageFive.Location = new System.Drawing.Point(6, 52);
-			dgvPageFive.Name = "dgvPageFive";
-			dgvPageFive.ReadOnly = true;
-			dgvPageFive.RowHeadersVisible = false;
-			dgvPageFive.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageFive.Size = new System.Drawing.Size(400, 527);
-			dgvPageFive.TabIndex = 68;
-			dgvPageFive.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
-			dgvPageFive.DataError += new DataGridViewDataErrorEventHandler(IgnoreEventOne);
+			dgvLayouts.AllowUserToAddRows = false;
+			dgvLayouts.AllowUserToDeleteRows = false;
+			dgvLayouts.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvLayouts.AutoGenerateColumns = false;
+			dgvLayouts.Columns.AddRange(new DataGridViewColumn[] {
+						dgvLayoutsNazwa,
+						dgvLayoutsFormName,
+						dgvLayoutsRowName,
+						dgvLayoutsSortOrder});
+			dgvLayouts.DataSource = bindingSourceLayouts;
+			dgvLayouts.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvLayouts.Location = new System.Drawing.Point(6, 52);
+			dgvLayouts.Name = "dgvLayouts";
+			dgvLayouts.ReadOnly = true;
+			dgvLayouts.RowHeadersVisible = false;
+			dgvLayouts.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvLayouts.Size = new System.Drawing.Size(400, 527);
+			dgvLayouts.TabIndex = 68;
+			dgvLayouts.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvLayouts.DataError += new DataGridViewDataErrorEventHandler(IgnoreLayoutsDataError);
 			// 
-			// dgvPageFiveNazwa
+			// dgvLayoutsNazwa
 			// 
-			dgvPageFiveNazwa.DataPropertyName = "Nazwa";
-			dgvPageFiveNazwa.HeaderText = "Użytkownik";
-			dgvPageFiveNazwa.Name = "dgvPageFiveNazwa";
-			dgvPageFiveNazwa.ReadOnly = true;
+			dgvLayoutsNazwa.DataPropertyName = "Nazwa";
+			dgvLayoutsNazwa.HeaderText = "Użytkownik";
+			dgvLayoutsNazwa.Name = "dgvLayoutsNazwa";
+			dgvLayoutsNazwa.ReadOnly = true;
 			// 
-			// dgvPageFiveFormName
+			// dgvLayoutsFormName
 			// 
-			dgvPageFiveFormName.DataPropertyName = "FormName";
-			dgvPageFiveFormName.HeaderText = "Lista";
-			dgvPageFiveFormName.Name = "dgvPageFiveFormName";
-			dgvPageFiveFormName.ReadOnly = true;
+			dgvLayoutsFormName.DataPropertyName = "FormName";
+			dgvLayoutsFormName.HeaderText = "Lista";
+			dgvLayoutsFormName.Name = "dgvLayoutsFormName";
+			dgvLayoutsFormName.ReadOnly = true;
 			// 
-			// dgvPageFiveRowName
+			// dgvLayoutsRowName
 			// 
-			dgvPageFiveRowName.DataPropertyName = "RowName";
-			dgvPageFiveRowName.HeaderText = "Tabela";
-			dgvPageFiveRowName.Name = "dgvPageFiveRowName";
-			dgvPageFiveRowName.ReadOnly = true;
+			dgvLayoutsRowName.DataPropertyName = "RowName";
+			dgvLayoutsRowName.HeaderText = "Tabela";
+			dgvLayoutsRowName.Name = "dgvLayoutsRowName";
+			dgvLayoutsRowName.ReadOnly = true;
 			// 
-			// dgvPageFiveSortOrder
+			// dgvLayoutsSortOrder
 			// 
-			dgvPageFiveSortOrder.DataPropertyName = "SortOrder";
-			dgvPageFiveSortOrder.HeaderText = "Sortowanie";
-			dgvPageFiveSortOrder.Name = "dgvPageFiveSortOrder";
-			dgvPageFiveSortOrder.ReadOnly = true;
+			dgvLayoutsSortOrder.DataPropertyName = "SortOrder";
+			dgvLayoutsSortOrder.HeaderText = "Sortowanie";
+			dgvLayoutsSortOrder.Name = "dgvLayoutsSortOrder";
+			dgvLayoutsSortOrder.ReadOnly = true;
 			// 
-			// lblPageFiveTargets
+			// lblLayoutTargets
 			// 
-			lblPageFiveTargets.AutoSize = true;
-			lblPageFiveTargets.Location = new System.Drawing.Point(412, 34);
-			lblPageFiveTargets.Name = "lblPageFiveTargets";
-			lblPageFiveTargets.TabIndex = 69;
-			lblPageFiveTargets.Text = "Kopiuj do użytkowników:";
+			lblLayoutTargets.AutoSize = true;
+			lblLayoutTargets.Location = new System.Drawing.Point(412, 34);
+			lblLayoutTargets.Name = "lblLayoutTargets";
+			lblLayoutTargets.TabIndex = 69;
+			lblLayoutTargets.Text = "Kopiuj do użytkowników:";
 			// 
-			// lblPageFive
+			// lblLayouts
 			// 
-			lblPageFive.AutoSize = true;
-			lblPageFive.Location = new System.Drawing.Point(6, 34);
-			lblPageFive.Name = "lblPageFive";
-			lblPageFive.TabIndex = 70;
-			lblPageFive.Text = "Zapisane układy list:";
+			lblLayouts.AutoSize = true;
+			lblLayouts.Location = new System.Drawing.Point(6, 34);
+			lblLayouts.Name = "lblLayouts";
+			lblLayouts.TabIndex = 70;
+			lblLayouts.Text = "Zapisane układy list:";
 			// 
-			// dgvPageFiveTargets
+			// dgvLayoutTargets
 			// 
-			dgvPageFiveTargets.AllowUserToAddRows = false;
-			dgvPageFiveTargets.AllowUserToDeleteRows = false;
-			dgvPageFiveTargets.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageFiveTargets.AutoGenerateColumns = false;
-			dgvPageFiveTargets.Columns.AddRange(new DataGridViewColumn[] {
-						dgvPageFiveTargetsId,
-						dgvPageFiveTargetsNazwa});
-			dgvPageFiveTargets.DataSource = bindingSourceGridTargets;
-			dgvPageFiveTargets.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-			dgvPageFiveTargets.Location = new System.Drawing.Point(412, 52);
-			dgvPageFiveTargets.Name = "dgvPageFiveTargets";
-			dgvPageFiveTargets.ReadOnly = true;
-			dgvPageFiveTargets.RowHeadersVisible = false;
-			dgvPageFiveTargets.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageFiveTargets.Size = new System.Drawing.Size(234, 498);
-			dgvPageFiveTargets.TabIndex = 71;
-			dgvPageFiveTargets.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
-			dgvPageFiveTargets.DataError += new DataGridViewDataErrorEventHandler(IgnoreEventTwo);
+			dgvLayoutTargets.AllowUserToAddRows = false;
+			dgvLayoutTargets.AllowUserToDeleteRows = false;
+			dgvLayoutTargets.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvLayoutTargets.AutoGenerateColumns = false;
+			dgvLayoutTargets.Columns.AddRange(new DataGridViewColumn[] {
+						dgvLayoutTargetsId,
+						dgvLayoutTargetsNazwa});
+			dgvLayoutTargets.DataSource = bindingSourceGridTargets;
+			dgvLayoutTargets.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+			dgvLayoutTargets.Location = new System.Drawing.Point(412, 52);
+			dgvLayoutTargets.Name = "dgvLayoutTargets";
+			dgvLayoutTargets.ReadOnly = true;
+			dgvLayoutTargets.RowHeadersVisible = false;
+			dgvLayoutTargets.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvLayoutTargets.Size = new System.Drawing.Size(234, 498);
+			dgvLayoutTargets.TabIndex = 71;
+			dgvLayoutTargets.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvLayoutTargets.DataError += new DataGridViewDataErrorEventHandler(IgnoreLayoutTargetsDataError);
 			// 
-			// dgvPageFiveTargetsId
+			// dgvLayoutTargetsId
 			// 
-			dgvPageFiveTargetsId.DataPropertyName = "Id";
-			dgvPageFiveTargetsId.HeaderText = "Id";
-			dgvPageFiveTargetsId.Name = "dgvPageFiveTargetsId";
-			dgvPageFiveTargetsId.ReadOnly = true;
+			dgvLayoutTargetsId.DataPropertyName = "Id";
+			dgvLayoutTargetsId.HeaderText = "Id";
+			dgvLayoutTargetsId.Name = "dgvLayoutTargetsId";
+			dgvLayoutTargetsId.ReadOnly = true;
 			// 
-			// dgvPageFiveTargetsNazwa
+			// dgvLayoutTargetsNazwa
 			// 
-			dgvPageFiveTargetsNazwa.DataPropertyName = "Nazwa";
-			dgvPageFiveTargetsNazwa.HeaderText = "Użytkownik";
-			dgvPageFiveTargetsNazwa.Name = "dgvPageFiveTargetsNazwa";
-			dgvPageFiveTargetsNazwa.ReadOnly = true;
+			dgvLayoutTargetsNazwa.DataPropertyName = "Nazwa";
+			dgvLayoutTargetsNazwa.HeaderText = "Użytkownik";
+			dgvLayoutTargetsNazwa.Name = "dgvLayoutTargetsNazwa";
+			dgvLayoutTargetsNazwa.ReadOnly = true;
 			// 
 			// btnKopiujUklady
 			// 
@@ -1364,10 +1364,10 @@ namespace ProfileManagerSE
 			// 
 			tabGrid.Controls.Add(lblProfileSelector);
 			tabGrid.Controls.Add(profileSelector);
-			tabGrid.Controls.Add(lblPageFive);
-			tabGrid.Controls.Add(dgvPageFive);
-			tabGrid.Controls.Add(lblPageFiveTargets);
-			tabGrid.Controls.Add(dgvPageFiveTargets);
+			tabGrid.Controls.Add(lblLayouts);
+			tabGrid.Controls.Add(dgvLayouts);
+			tabGrid.Controls.Add(lblLayoutTargets);
+			tabGrid.Controls.Add(dgvLayoutTargets);
 			tabGrid.Controls.Add(btnKopiujUklady);
 			tabGrid.Location = new System.Drawing.Point(4, 22);
 			tabGrid.Name = "tabGrid";
@@ -1392,21 +1392,21 @@ namespace ProfileManagerSE
 			bsAvailableCashRegisters.DataMember = "Uzytkownicy";
 			bsAvailableCashRegisters.DataSource = dataSet1;
 			// 
-			// dgvPageSix
+			// dgvCashRegisters
 			// 
-			dgvPageSix.AllowUserToAddRows = false;
-			dgvPageSix.AllowUserToDeleteRows = false;
-			dgvPageSix.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageSix.DataSource = bindingSourceKasy;
-			dgvPageSix.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageSix.Location = new System.Drawing.Point(6, 6);
-			dgvPageSix.Name = "dgvPageSix";
-			dgvPageSix.ReadOnly = true;
-			dgvPageSix.RowHeadersVisible = false;
-			dgvPageSix.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageSix.Size = new System.Drawing.Size(250, 573);
-			dgvPageSix.TabIndex = 74;
-			dgvPageSix.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvCashRegisters.AllowUserToAddRows = false;
+			dgvCashRegisters.AllowUserToDeleteRows = false;
+			dgvCashRegisters.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvCashRegisters.DataSource = bindingSourceKasy;
+			dgvCashRegisters.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvCashRegisters.Location = new System.Drawing.Point(6, 6);
+			dgvCashRegisters.Name = "dgvCashRegisters";
+			dgvCashRegisters.ReadOnly = true;
+			dgvCashRegisters.RowHeadersVisible = false;
+			dgvCashRegisters.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvCashRegisters.Size = new System.Drawing.Size(250, 573);
+			dgvCashRegisters.TabIndex = 74;
+			dgvCashRegisters.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabCashRegistersPrzypisane
 			// 
@@ -1440,7 +1440,7 @@ namespace ProfileManagerSE
 			tabCashRegistersPrzycisk1.TabIndex = 77;
 			tabCashRegistersPrzycisk1.Text = "Usuń zaznaczone";
 			tabCashRegistersPrzycisk1.UseVisualStyleBackColor = true;
-			tabCashRegistersPrzycisk1.Click += new System.EventHandler(ExecuteCashUsersMode1);
+			tabCashRegistersPrzycisk1.Click += new System.EventHandler(OnCashRegisterRemoveSelectedClick);
 			// 
 			// tabCashRegistersPrzycisk2
 			// 
@@ -1450,7 +1450,7 @@ namespace ProfileManagerSE
 			tabCashRegistersPrzycisk2.TabIndex = 78;
 			tabCashRegistersPrzycisk2.Text = "Usuń wszystkie";
 			tabCashRegistersPrzycisk2.UseVisualStyleBackColor = true;
-			tabCashRegistersPrzycisk2.Click += new System.EventHandler(ExecuteCashUsersMode2);
+			tabCashRegistersPrzycisk2.Click += new System.EventHandler(OnCashRegisterRemoveAllClick);
 			// 
 			// tabCashRegistersPrzycisk3
 			// 
@@ -1460,7 +1460,7 @@ namespace ProfileManagerSE
 			tabCashRegistersPrzycisk3.TabIndex = 79;
 			tabCashRegistersPrzycisk3.Text = "Dodaj wszystkie";
 			tabCashRegistersPrzycisk3.UseVisualStyleBackColor = true;
-			tabCashRegistersPrzycisk3.Click += new System.EventHandler(ExecuteCashUsersMode3);
+			tabCashRegistersPrzycisk3.Click += new System.EventHandler(OnCashRegisterAddAllClick);
 			// 
 			// tabCashRegistersPrzycisk4
 			// 
@@ -1470,7 +1470,7 @@ namespace ProfileManagerSE
 			tabCashRegistersPrzycisk4.TabIndex = 80;
 			tabCashRegistersPrzycisk4.Text = "Dodaj zaznaczone";
 			tabCashRegistersPrzycisk4.UseVisualStyleBackColor = true;
-			tabCashRegistersPrzycisk4.Click += new System.EventHandler(ExecuteCashUsersMode4);
+			tabCashRegistersPrzycisk4.Click += new System.EventHandler(OnCashRegisterAddSelectedClick);
 			// 
 			// tabCashRegistersOdswiez
 			// 
@@ -1481,7 +1481,7 @@ namespace ProfileManagerSE
 			tabCashRegistersOdswiez.TabIndex = 81;
 			tabCashRegistersOdswiez.Text = "Odśwież";
 			tabCashRegistersOdswiez.UseVisualStyleBackColor = true;
-			tabCashRegistersOdswiez.Click += new System.EventHandler(RefreshHandler5);
+			tabCashRegistersOdswiez.Click += new System.EventHandler(OnCashRegisterRefreshClick);
 			// 
 			// tabCashRegistersDostepne
 			// 
@@ -1509,7 +1509,7 @@ namespace ProfileManagerSE
 			// 
 			// tabCashRegisters
 			// 
-			tabCashRegisters.Controls.Add(dgvPageSix);
+			tabCashRegisters.Controls.Add(dgvCashRegisters);
 			tabCashRegisters.Controls.Add(tabCashRegistersPrzypisane);
 			tabCashRegisters.Controls.Add(dgvAssignedCashRegisters);
 			tabCashRegisters.Controls.Add(tabCashRegistersPrzycisk1);
@@ -1527,10 +1527,10 @@ namespace ProfileManagerSE
 			tabCashRegisters.Text = "Kasy";
 			tabCashRegisters.UseVisualStyleBackColor = true;
 			// 
-			// bindingSourceNamesDetail
+			// bindingSourceTransforms
 			// 
-			bindingSourceNamesDetail.DataMember = "Transformacje";
-			bindingSourceNamesDetail.DataSource = dataSet1;
+			bindingSourceTransforms.DataMember = "Transformacje";
+			bindingSourceTransforms.DataSource = dataSet1;
 			// 
 			// bsAssignedTransforms
 			// 
@@ -1542,21 +1542,21 @@ namespace ProfileManagerSE
 			bsAvailableTransforms.DataMember = "Profile";
 			bsAvailableTransforms.DataSource = dataSet1;
 			// 
-			// dgvPageSeven
+			// dgvTransforms
 			// 
-			dgvPageSeven.AllowUserToAddRows = false;
-			dgvPageSeven.AllowUserToDeleteRows = false;
-			dgvPageSeven.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			dgvPageSeven.DataSource = bindingSourceNamesDetail;
-			dgvPageSeven.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
-			dgvPageSeven.Location = new System.Drawing.Point(6, 6);
-			dgvPageSeven.Name = "dgvPageSeven";
-			dgvPageSeven.ReadOnly = true;
-			dgvPageSeven.RowHeadersVisible = false;
-			dgvPageSeven.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			dgvPageSeven.Size = new System.Drawing.Size(250, 573);
-			dgvPageSeven.TabIndex = 85;
-			dgvPageSeven.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			dgvTransforms.AllowUserToAddRows = false;
+			dgvTransforms.AllowUserToDeleteRows = false;
+			dgvTransforms.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			dgvTransforms.DataSource = bindingSourceTransforms;
+			dgvTransforms.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left)));
+			dgvTransforms.Location = new System.Drawing.Point(6, 6);
+			dgvTransforms.Name = "dgvTransforms";
+			dgvTransforms.ReadOnly = true;
+			dgvTransforms.RowHeadersVisible = false;
+			dgvTransforms.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			dgvTransforms.Size = new System.Drawing.Size(250, 573);
+			dgvTransforms.TabIndex = 85;
+			dgvTransforms.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
 			// tabTransformsPrzypisane
 			// 
@@ -1590,7 +1590,7 @@ namespace ProfileManagerSE
 			tabTransformsPrzycisk1.TabIndex = 88;
 			tabTransformsPrzycisk1.Text = "Usuń zaznaczone";
 			tabTransformsPrzycisk1.UseVisualStyleBackColor = true;
-			tabTransformsPrzycisk1.Click += new System.EventHandler(ExecuteTransformationsMode1);
+			tabTransformsPrzycisk1.Click += new System.EventHandler(OnTransformRemoveSelectedClick);
 			// 
 			// tabTransformsPrzycisk2
 			// 
@@ -1600,7 +1600,7 @@ namespace ProfileManagerSE
 			tabTransformsPrzycisk2.TabIndex = 89;
 			tabTransformsPrzycisk2.Text = "Usuń wszystkie";
 			tabTransformsPrzycisk2.UseVisualStyleBackColor = true;
-			tabTransformsPrzycisk2.Click += new System.EventHandler(ExecuteTransformationsMode2);
+			tabTransformsPrzycisk2.Click += new System.EventHandler(OnTransformRemoveAllClick);
 			// 
 			// tabTransformsPrzycisk3
 			// 
@@ -1610,7 +1610,7 @@ namespace ProfileManagerSE
 			tabTransformsPrzycisk3.TabIndex = 90;
 			tabTransformsPrzycisk3.Text = "Dodaj wszystkie";
 			tabTransformsPrzycisk3.UseVisualStyleBackColor = true;
-			tabTransformsPrzycisk3.Click += new System.EventHandler(ExecuteTransformationsMode3);
+			tabTransformsPrzycisk3.Click += new System.EventHandler(OnTransformAddAllClick);
 			// 
 			// tabTransformsPrzycisk4
 			// 
@@ -1620,7 +1620,7 @@ namespace ProfileManagerSE
 			tabTransformsPrzycisk4.TabIndex = 91;
 			tabTransformsPrzycisk4.Text = "Dodaj zaznaczone";
 			tabTransformsPrzycisk4.UseVisualStyleBackColor = true;
-			tabTransformsPrzycisk4.Click += new System.EventHandler(ExecuteTransformationsMode4);
+			tabTransformsPrzycisk4.Click += new System.EventHandler(OnTransformAddSelectedClick);
 			// 
 			// tabTransformsOdswiez
 			// 
@@ -1631,7 +1631,7 @@ namespace ProfileManagerSE
 			tabTransformsOdswiez.TabIndex = 92;
 			tabTransformsOdswiez.Text = "Odśwież";
 			tabTransformsOdswiez.UseVisualStyleBackColor = true;
-			tabTransformsOdswiez.Click += new System.EventHandler(RefreshHandler6);
+			tabTransformsOdswiez.Click += new System.EventHandler(OnTransformRefreshClick);
 			// 
 			// tabTransformsDostepne
 			// 
@@ -1659,7 +1659,7 @@ namespace ProfileManagerSE
 			// 
 			// tabTransforms
 			// 
-			tabTransforms.Controls.Add(dgvPageSeven);
+			tabTransforms.Controls.Add(dgvTransforms);
 			tabTransforms.Controls.Add(tabTransformsPrzypisane);
 			tabTransforms.Controls.Add(dgvAssignedTransforms);
 			tabTransforms.Controls.Add(tabTransformsPrzycisk1);
@@ -1692,17 +1692,17 @@ namespace ProfileManagerSE
 			tabMain.SelectedIndex = 0;
 			tabMain.Size = new System.Drawing.Size(660, 611);
 			tabMain.TabIndex = 96;
-			tabMain.SelectedIndexChanged += new System.EventHandler(tabControl1_SelectedIndexChanged);
-			// 
-			// UserBindingSource
-			// 
-			UserBindingSource.DataMember = "Uprawnienia";
-			UserBindingSource.DataSource = dataSet1;
+			tabMain.SelectedIndexChanged += new System.EventHandler(tabMain_SelectedIndexChanged);
 			// 
 			// PermissionBindingSource
 			// 
 			PermissionBindingSource.DataMember = "Uprawnienia";
 			PermissionBindingSource.DataSource = dataSet1;
+			// 
+			// PermissionDetailBindingSource
+			// 
+			PermissionDetailBindingSource.DataMember = "Uprawnienia";
+			PermissionDetailBindingSource.DataSource = dataSet1;
 			// 
 			// tabCatUprawnieniaPrzypisane
 			// 
@@ -1712,57 +1712,57 @@ namespace ProfileManagerSE
 			tabCatUprawnieniaPrzypisane.TabIndex = 97;
 			tabCatUprawnieniaPrzypisane.Text = "Przypisane:";
 			// 
-			// UserSearchBox
+			// PermissionSearchBox
 			// 
-			UserSearchBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-			UserSearchBox.Location = new System.Drawing.Point(80, 6);
-			UserSearchBox.Name = "UserSearchBox";
-			UserSearchBox.Size = new System.Drawing.Size(318, 20);
-			UserSearchBox.TabIndex = 98;
-			UserSearchBox.TextChanged += new System.EventHandler(ApplyUserFilter);
+			PermissionSearchBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+			PermissionSearchBox.Location = new System.Drawing.Point(80, 6);
+			PermissionSearchBox.Name = "PermissionSearchBox";
+			PermissionSearchBox.Size = new System.Drawing.Size(318, 20);
+			PermissionSearchBox.TabIndex = 98;
+			PermissionSearchBox.TextChanged += new System.EventHandler(ApplyPermissionFilter);
 			// 
-			// UserGrid
+			// PermissionGrid
 			// 
-			UserGrid.AllowUserToAddRows = false;
-			UserGrid.AllowUserToDeleteRows = false;
-			UserGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			UserGrid.AutoGenerateColumns = false;
-			UserGrid.Columns.AddRange(new DataGridViewColumn[] {
-						UserGridIdL,
-						UserGridNazwa,
-						UserGridKategoria});
-			UserGrid.DataSource = UserBindingSource;
-			UserGrid.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-			UserGrid.Location = new System.Drawing.Point(6, 32);
-			UserGrid.Name = "UserGrid";
-			UserGrid.ReadOnly = true;
-			UserGrid.RowHeadersVisible = false;
-			UserGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			UserGrid.Size = new System.Drawing.Size(392, 220);
-			UserGrid.TabIndex = 99;
-			UserGrid.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			PermissionGrid.AllowUserToAddRows = false;
+			PermissionGrid.AllowUserToDeleteRows = false;
+			PermissionGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			PermissionGrid.AutoGenerateColumns = false;
+			PermissionGrid.Columns.AddRange(new DataGridViewColumn[] {
+						PermissionGridIdL,
+						PermissionGridNazwa,
+						PermissionGridKategoria});
+			PermissionGrid.DataSource = PermissionBindingSource;
+			PermissionGrid.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+			PermissionGrid.Location = new System.Drawing.Point(6, 32);
+			PermissionGrid.Name = "PermissionGrid";
+			PermissionGrid.ReadOnly = true;
+			PermissionGrid.RowHeadersVisible = false;
+			PermissionGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			PermissionGrid.Size = new System.Drawing.Size(392, 220);
+			PermissionGrid.TabIndex = 99;
+			PermissionGrid.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
-			// UserGridIdL
+			// PermissionGridIdL
 			// 
-			UserGridIdL.DataPropertyName = "Id";
-			UserGridIdL.HeaderText = "Id";
-			UserGridIdL.Name = "IdL";
-			UserGridIdL.ReadOnly = true;
-			UserGridIdL.Visible = false;
+			PermissionGridIdL.DataPropertyName = "Id";
+			PermissionGridIdL.HeaderText = "Id";
+			PermissionGridIdL.Name = "IdL";
+			PermissionGridIdL.ReadOnly = true;
+			PermissionGridIdL.Visible = false;
 			// 
-			// UserGridNazwa
+			// PermissionGridNazwa
 			// 
-			UserGridNazwa.DataPropertyName = "Nazwa";
-			UserGridNazwa.HeaderText = "Uprawnienie";
-			UserGridNazwa.Name = "UserGridNazwa";
-			UserGridNazwa.ReadOnly = true;
+			PermissionGridNazwa.DataPropertyName = "Nazwa";
+			PermissionGridNazwa.HeaderText = "Uprawnienie";
+			PermissionGridNazwa.Name = "PermissionGridNazwa";
+			PermissionGridNazwa.ReadOnly = true;
 			// 
-			// UserGridKategoria
+			// PermissionGridKategoria
 			// 
-			UserGridKategoria.DataPropertyName = "Kategoria";
-			UserGridKategoria.HeaderText = "Kategoria";
-			UserGridKategoria.Name = "UserGridKategoria";
-			UserGridKategoria.ReadOnly = true;
+			PermissionGridKategoria.DataPropertyName = "Kategoria";
+			PermissionGridKategoria.HeaderText = "Kategoria";
+			PermissionGridKategoria.Name = "PermissionGridKategoria";
+			PermissionGridKategoria.ReadOnly = true;
 			// 
 			// tabCatUprawnieniaPrzycisk1
 			// 
@@ -1812,70 +1812,70 @@ namespace ProfileManagerSE
 			tabCatUprawnieniaDostepne.TabIndex = 104;
 			tabCatUprawnieniaDostepne.Text = "Dostępne:";
 			// 
-			// PermissionSearchBox
+			// PermissionDetailSearchBox
 			// 
-			PermissionSearchBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-			PermissionSearchBox.Location = new System.Drawing.Point(80, 290);
-			PermissionSearchBox.Name = "PermissionSearchBox";
-			PermissionSearchBox.Size = new System.Drawing.Size(318, 20);
-			PermissionSearchBox.TabIndex = 105;
-			PermissionSearchBox.TextChanged += new System.EventHandler(ApplyPermissionFilter);
+			PermissionDetailSearchBox.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+			PermissionDetailSearchBox.Location = new System.Drawing.Point(80, 290);
+			PermissionDetailSearchBox.Name = "PermissionDetailSearchBox";
+			PermissionDetailSearchBox.Size = new System.Drawing.Size(318, 20);
+			PermissionDetailSearchBox.TabIndex = 105;
+			PermissionDetailSearchBox.TextChanged += new System.EventHandler(ApplyPermissionDetailFilter);
 			// 
-			// PermissionGrid
+			// PermissionDetailGrid
 			// 
-			PermissionGrid.AllowUserToAddRows = false;
-			PermissionGrid.AllowUserToDeleteRows = false;
-			PermissionGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-			PermissionGrid.AutoGenerateColumns = false;
-			PermissionGrid.Columns.AddRange(new DataGridViewColumn[] {
-						PermissionGridIdL,
-						PermissionGridNazwa,
-						PermissionGridKategoria});
-			PermissionGrid.DataSource = PermissionBindingSource;
-			PermissionGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-			PermissionGrid.Location = new System.Drawing.Point(6, 316);
-			PermissionGrid.Name = "PermissionGrid";
-			PermissionGrid.ReadOnly = true;
-			PermissionGrid.RowHeadersVisible = false;
-			PermissionGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			PermissionGrid.Size = new System.Drawing.Size(392, 230);
-			PermissionGrid.TabIndex = 106;
-			PermissionGrid.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
+			PermissionDetailGrid.AllowUserToAddRows = false;
+			PermissionDetailGrid.AllowUserToDeleteRows = false;
+			PermissionDetailGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			PermissionDetailGrid.AutoGenerateColumns = false;
+			PermissionDetailGrid.Columns.AddRange(new DataGridViewColumn[] {
+						PermissionDetailGridIdL,
+						PermissionDetailGridNazwa,
+						PermissionDetailGridKategoria});
+			PermissionDetailGrid.DataSource = PermissionDetailBindingSource;
+			PermissionDetailGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+			PermissionDetailGrid.Location = new System.Drawing.Point(6, 316);
+			PermissionDetailGrid.Name = "PermissionDetailGrid";
+			PermissionDetailGrid.ReadOnly = true;
+			PermissionDetailGrid.RowHeadersVisible = false;
+			PermissionDetailGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			PermissionDetailGrid.Size = new System.Drawing.Size(392, 230);
+			PermissionDetailGrid.TabIndex = 106;
+			PermissionDetailGrid.CellFormatting += new DataGridViewCellFormattingEventHandler(ShadeAlternateRows);
 			// 
-			// PermissionGridIdL
+			// PermissionDetailGridIdL
 			// 
-			PermissionGridIdL.DataPropertyName = "Id";
-			PermissionGridIdL.HeaderText = "Id";
-			PermissionGridIdL.Name = "IdL";
-			PermissionGridIdL.ReadOnly = true;
-			PermissionGridIdL.Visible = false;
+			PermissionDetailGridIdL.DataPropertyName = "Id";
+			PermissionDetailGridIdL.HeaderText = "Id";
+			PermissionDetailGridIdL.Name = "IdL";
+			PermissionDetailGridIdL.ReadOnly = true;
+			PermissionDetailGridIdL.Visible = false;
 			// 
-			// PermissionGridNazwa
+			// PermissionDetailGridNazwa
 			// 
-			PermissionGridNazwa.DataPropertyName = "Nazwa";
-			PermissionGridNazwa.HeaderText = "Uprawnienie";
-			PermissionGridNazwa.Name = "PermissionGridNazwa";
-			PermissionGridNazwa.ReadOnly = true;
+			PermissionDetailGridNazwa.DataPropertyName = "Nazwa";
+			PermissionDetailGridNazwa.HeaderText = "Uprawnienie";
+			PermissionDetailGridNazwa.Name = "PermissionDetailGridNazwa";
+			PermissionDetailGridNazwa.ReadOnly = true;
 			// 
-			// PermissionGridKategoria
+			// PermissionDetailGridKategoria
 			// 
-			PermissionGridKategoria.DataPropertyName = "Kategoria";
-			PermissionGridKategoria.HeaderText = "Kategoria";
-			PermissionGridKategoria.Name = "PermissionGridKategoria";
-			PermissionGridKategoria.ReadOnly = true;
+			PermissionDetailGridKategoria.DataPropertyName = "Kategoria";
+			PermissionDetailGridKategoria.HeaderText = "Kategoria";
+			PermissionDetailGridKategoria.Name = "PermissionDetailGridKategoria";
+			PermissionDetailGridKategoria.ReadOnly = true;
 			// 
 			// tabCatUprawnienia
 			// 
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaPrzypisane);
-			tabCatUprawnienia.Controls.Add(UserSearchBox);
-			tabCatUprawnienia.Controls.Add(UserGrid);
+			tabCatUprawnienia.Controls.Add(PermissionSearchBox);
+			tabCatUprawnienia.Controls.Add(PermissionGrid);
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaPrzycisk1);
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaPrzycisk2);
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaPrzycisk3);
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaPrzycisk4);
 			tabCatUprawnienia.Controls.Add(tabCatUprawnieniaDostepne);
-			tabCatUprawnienia.Controls.Add(PermissionSearchBox);
-			tabCatUprawnienia.Controls.Add(PermissionGrid);
+			tabCatUprawnienia.Controls.Add(PermissionDetailSearchBox);
+			tabCatUprawnienia.Controls.Add(PermissionDetailGrid);
 			tabCatUprawnienia.Location = new System.Drawing.Point(4, 22);
 			tabCatUprawnienia.Name = "tabCatUprawnienia";
 			tabCatUprawnienia.Padding = new Padding(3);
@@ -2519,33 +2519,33 @@ namespace ProfileManagerSE
 			menuStrip1.Size = new System.Drawing.Size(1084, 24);
 			menuStrip1.TabIndex = 144;
 			// 
-			// toolStripButton1
+			// toolStripZapisz
 			// 
-			toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			toolStripButton1.Name = "toolStripButton1";
-			toolStripButton1.Text = "Zapisz";
-			toolStripButton1.Click += new System.EventHandler(OnSaveClick);
+			toolStripZapisz.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			toolStripZapisz.Name = "toolStripZapisz";
+			toolStripZapisz.Text = "Zapisz";
+			toolStripZapisz.Click += new System.EventHandler(OnSaveClick);
 			// 
-			// toolStripButton2
+			// toolStripOdswiez
 			// 
-			toolStripButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			toolStripButton2.Name = "toolStripButton2";
-			toolStripButton2.Text = "Odśwież";
-			toolStripButton2.Click += new System.EventHandler(toolStripButton2_Click);
+			toolStripOdswiez.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			toolStripOdswiez.Name = "toolStripOdswiez";
+			toolStripOdswiez.Text = "Odśwież";
+			toolStripOdswiez.Click += new System.EventHandler(toolStripOdswiez_Click);
 			// 
-			// toolStripButton3
+			// toolStripZaznacz
 			// 
-			toolStripButton3.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			toolStripButton3.Name = "toolStripButton3";
-			toolStripButton3.Text = "Zaznacz wszystkie";
-			toolStripButton3.Click += new System.EventHandler(SelectAllOnCurrentTab);
+			toolStripZaznacz.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			toolStripZaznacz.Name = "toolStripZaznacz";
+			toolStripZaznacz.Text = "Zaznacz wszystkie";
+			toolStripZaznacz.Click += new System.EventHandler(SelectAllOnCurrentTab);
 			// 
-			// toolStripButton4
+			// toolStripOdznacz
 			// 
-			toolStripButton4.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			toolStripButton4.Name = "toolStripButton4";
-			toolStripButton4.Text = "Odznacz wszystkie";
-			toolStripButton4.Click += new System.EventHandler(DeselectAllOnCurrentTab);
+			toolStripOdznacz.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			toolStripOdznacz.Name = "toolStripOdznacz";
+			toolStripOdznacz.Text = "Odznacz wszystkie";
+			toolStripOdznacz.Click += new System.EventHandler(DeselectAllOnCurrentTab);
 			// 
 			// lblSzukaj
 			// 
@@ -2575,11 +2575,11 @@ namespace ProfileManagerSE
 			// toolStrip1
 			// 
 			toolStrip1.Items.AddRange(new ToolStripItem[] {
-						toolStripButton1,
-						toolStripButton2,
+						toolStripZapisz,
+						toolStripOdswiez,
 						toolStripSeparator1,
-						toolStripButton3,
-						toolStripButton4});
+						toolStripZaznacz,
+						toolStripOdznacz});
 			toolStrip1.Name = "toolStrip1";
 			toolStrip1.Size = new System.Drawing.Size(1084, 25);
 			toolStrip1.TabIndex = 148;
@@ -2596,11 +2596,11 @@ namespace ProfileManagerSE
 			importOpenDialog.Filter = "Archiwum ZIP (*.zip)|*.zip";
 			importOpenDialog.Title = "Import profili";
 			// 
-			// Yrg23JavyK
+			// printSaveDialog
 			// 
-			Yrg23JavyK.DefaultExt = "txt";
-			Yrg23JavyK.Filter = "Plik tekstowy (*.txt)|*.txt";
-			Yrg23JavyK.Title = "Wydruk profilu";
+			printSaveDialog.DefaultExt = "txt";
+			printSaveDialog.Filter = "Plik tekstowy (*.txt)|*.txt";
+			printSaveDialog.Title = "Wydruk profilu";
 			// 
 			// dataSet1
 			// 
@@ -2626,49 +2626,49 @@ namespace ProfileManagerSE
 			((System.ComponentModel.ISupportInitialize)(bindingSourceProfile)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedPermissions)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailablePermissions)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dataGridViewPrzypxUP)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dataGridViewDostpUP)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvAssignedPermissions)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvAvailablePermissions)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvProfiles)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceNames)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceWarehouses)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedWarehouses)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableWarehouses)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageTwo)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvWarehouses)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedWarehouses)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableWarehouses)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceDescriptions)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceSummaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedSummaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableSummaries)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageThree)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvSummaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedSummaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableSummaries)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceDescriptionsDetail)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceDictionaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedDictionaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableDictionaries)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFour)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvDictionaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedDictionaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableDictionaries)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceOperators)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceProfileUsers)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceProfileUsersFiltered)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceLayouts)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceLayoutsFiltered)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceGridTargets)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFive)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageFiveTargets)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvLayouts)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvLayoutTargets)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bindingSourceKasy)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedCashRegisters)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableCashRegisters)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageSix)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvCashRegisters)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedCashRegisters)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableCashRegisters)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(bindingSourceNamesDetail)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(bindingSourceTransforms)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAssignedTransforms)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(bsAvailableTransforms)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(dgvPageSeven)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(dgvTransforms)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAssignedTransforms)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(dgvAvailableTransforms)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(UserBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(PermissionBindingSource)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(UserGrid)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(PermissionDetailBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(PermissionGrid)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(PermissionDetailGrid)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(ReportBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(ReportDetailBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(ReportGrid)).EndInit();
@@ -2714,8 +2714,8 @@ namespace ProfileManagerSE
 		private BindingSource bindingSourceProfile;
 		private BindingSource bsAssignedPermissions;
 		private BindingSource bsAvailablePermissions;
-		private DataGridView dataGridViewPrzypxUP;
-		private DataGridView dataGridViewDostpUP;
+		private DataGridView dgvAssignedPermissions;
+		private DataGridView dgvAvailablePermissions;
 		private Label tabPermissionsPrzypisane;
 		private Label tabPermissionsDostepne;
 		private Button tabPermissionsPrzycisk1;
@@ -2752,10 +2752,10 @@ namespace ProfileManagerSE
 		private DataGridViewCheckBoxColumn dgvProfilesSlowniki;
 		private DataGridViewCheckBoxColumn dgvProfilesTransformacje;
 		private TabPage tabProfiles;
-		private BindingSource bindingSourceNames;
+		private BindingSource bindingSourceWarehouses;
 		private BindingSource bsAssignedWarehouses;
 		private BindingSource bsAvailableWarehouses;
-		private DataGridView dgvPageTwo;
+		private DataGridView dgvWarehouses;
 		private Label tabWarehousesPrzypisane;
 		private DataGridView dgvAssignedWarehouses;
 		private Button tabWarehousesPrzycisk1;
@@ -2766,10 +2766,10 @@ namespace ProfileManagerSE
 		private Label tabWarehousesDostepne;
 		private DataGridView dgvAvailableWarehouses;
 		private TabPage tabWarehouses;
-		private BindingSource bindingSourceDescriptions;
+		private BindingSource bindingSourceSummaries;
 		private BindingSource bsAssignedSummaries;
 		private BindingSource bsAvailableSummaries;
-		private DataGridView dgvPageThree;
+		private DataGridView dgvSummaries;
 		private Label tabSummariesPrzypisane;
 		private DataGridView dgvAssignedSummaries;
 		private Button tabSummariesPrzycisk1;
@@ -2780,10 +2780,10 @@ namespace ProfileManagerSE
 		private Label tabSummariesDostepne;
 		private DataGridView dgvAvailableSummaries;
 		private TabPage tabSummaries;
-		private BindingSource bindingSourceDescriptionsDetail;
+		private BindingSource bindingSourceDictionaries;
 		private BindingSource bsAssignedDictionaries;
 		private BindingSource bsAvailableDictionaries;
-		private DataGridView dgvPageFour;
+		private DataGridView dgvDictionaries;
 		private Label tabDictionariesPrzypisane;
 		private DataGridView dgvAssignedDictionaries;
 		private Button tabDictionariesPrzycisk1;
@@ -2795,27 +2795,27 @@ namespace ProfileManagerSE
 		private DataGridView dgvAvailableDictionaries;
 		private TabPage tabDictionaries;
 		private BindingSource bindingSourceOperators;
-		private BindingSource bindingSourceProfileUsers;
-		private BindingSource bindingSourceProfileUsersFiltered;
+		private BindingSource bindingSourceLayouts;
+		private BindingSource bindingSourceLayoutsFiltered;
 		private BindingSource bindingSourceGridTargets;
 		private Label lblProfileSelector;
 		private ComboBox profileSelector;
-		private DataGridView dgvPageFive;
-		private DataGridViewTextBoxColumn dgvPageFiveNazwa;
-		private DataGridViewTextBoxColumn dgvPageFiveFormName;
-		private DataGridViewTextBoxColumn dgvPageFiveRowName;
-		private DataGridViewTextBoxColumn dgvPageFiveSortOrder;
-		private Label lblPageFiveTargets;
-		private Label lblPageFive;
-		private DataGridView dgvPageFiveTargets;
-		private DataGridViewTextBoxColumn dgvPageFiveTargetsId;
-		private DataGridViewTextBoxColumn dgvPageFiveTargetsNazwa;
+		private DataGridView dgvLayouts;
+		private DataGridViewTextBoxColumn dgvLayoutsNazwa;
+		private DataGridViewTextBoxColumn dgvLayoutsFormName;
+		private DataGridViewTextBoxColumn dgvLayoutsRowName;
+		private DataGridViewTextBoxColumn dgvLayoutsSortOrder;
+		private Label lblLayoutTargets;
+		private Label lblLayouts;
+		private DataGridView dgvLayoutTargets;
+		private DataGridViewTextBoxColumn dgvLayoutTargetsId;
+		private DataGridViewTextBoxColumn dgvLayoutTargetsNazwa;
 		private Button btnKopiujUklady;
 		private TabPage tabGrid;
 		private BindingSource bindingSourceKasy;
 		private BindingSource bsAssignedCashRegisters;
 		private BindingSource bsAvailableCashRegisters;
-		private DataGridView dgvPageSix;
+		private DataGridView dgvCashRegisters;
 		private Label tabCashRegistersPrzypisane;
 		private DataGridView dgvAssignedCashRegisters;
 		private Button tabCashRegistersPrzycisk1;
@@ -2826,10 +2826,10 @@ namespace ProfileManagerSE
 		private Label tabCashRegistersDostepne;
 		private DataGridView dgvAvailableCashRegisters;
 		private TabPage tabCashRegisters;
-		private BindingSource bindingSourceNamesDetail;
+		private BindingSource bindingSourceTransforms;
 		private BindingSource bsAssignedTransforms;
 		private BindingSource bsAvailableTransforms;
-		private DataGridView dgvPageSeven;
+		private DataGridView dgvTransforms;
 		private Label tabTransformsPrzypisane;
 		private DataGridView dgvAssignedTransforms;
 		private Button tabTransformsPrzycisk1;
@@ -2841,24 +2841,24 @@ namespace ProfileManagerSE
 		private DataGridView dgvAvailableTransforms;
 		private TabPage tabTransforms;
 		private TabControl tabMain;
-		private BindingSource UserBindingSource;
 		private BindingSource PermissionBindingSource;
+		private BindingSource PermissionDetailBindingSource;
 		private Label tabCatUprawnieniaPrzypisane;
-		private TextBox UserSearchBox;
-		private DataGridView UserGrid;
-		private DataGridViewTextBoxColumn UserGridIdL;
-		private DataGridViewTextBoxColumn UserGridNazwa;
-		private DataGridViewTextBoxColumn UserGridKategoria;
-		private Button tabCatUprawnieniaPrzycisk1;
-		private Button tabCatUprawnieniaPrzycisk2;
-		private Button tabCatUprawnieniaPrzycisk3;
-		private Button tabCatUprawnieniaPrzycisk4;
-		private Label tabCatUprawnieniaDostepne;
 		private TextBox PermissionSearchBox;
 		private DataGridView PermissionGrid;
 		private DataGridViewTextBoxColumn PermissionGridIdL;
 		private DataGridViewTextBoxColumn PermissionGridNazwa;
 		private DataGridViewTextBoxColumn PermissionGridKategoria;
+		private Button tabCatUprawnieniaPrzycisk1;
+		private Button tabCatUprawnieniaPrzycisk2;
+		private Button tabCatUprawnieniaPrzycisk3;
+		private Button tabCatUprawnieniaPrzycisk4;
+		private Label tabCatUprawnieniaDostepne;
+		private TextBox PermissionDetailSearchBox;
+		private DataGridView PermissionDetailGrid;
+		private DataGridViewTextBoxColumn PermissionDetailGridIdL;
+		private DataGridViewTextBoxColumn PermissionDetailGridNazwa;
+		private DataGridViewTextBoxColumn PermissionDetailGridKategoria;
 		private TabPage tabCatUprawnienia;
 		private BindingSource ReportBindingSource;
 		private BindingSource ReportDetailBindingSource;
@@ -2926,18 +2926,18 @@ namespace ProfileManagerSE
 		private ToolStripMenuItem menuOProgramie;
 		private ToolStripMenuItem menuPomoc;
 		private MenuStrip menuStrip1;
-		private ToolStripButton toolStripButton1;
-		private ToolStripButton toolStripButton2;
+		private ToolStripButton toolStripZapisz;
+		private ToolStripButton toolStripOdswiez;
 		private ToolStripSeparator toolStripSeparator1;
-		private ToolStripButton toolStripButton3;
-		private ToolStripButton toolStripButton4;
+		private ToolStripButton toolStripZaznacz;
+		private ToolStripButton toolStripOdznacz;
 		private Label lblSzukaj;
 		private TextBox txtFilter;
 		private Panel pnlSzukaj;
 		private ToolStrip toolStrip1;
 		private SaveFileDialog exportSaveDialog;
 		private OpenFileDialog importOpenDialog;
-		private SaveFileDialog Yrg23JavyK;
+		private SaveFileDialog printSaveDialog;
 		private DataSet1 dataSet1;
 	}
 }

@@ -118,28 +118,28 @@ namespace ProfileManagerSE
         {
           FileInfo newFile = new FileInfo(this.exportSaveDialog.FileName);
           string sciezka = newFile.DirectoryName + "\\temp\\";
-          DataAccess.DataSyncService uriekwY = new DataAccess.DataSyncService(sciezka);
+          DataAccess.DataSyncService syncService = new DataAccess.DataSyncService(sciezka);
           string s = "";
           foreach (DataGridViewRow dr in dgvProfiles.SelectedRows)
           {
             s = s + (s == "" ? "\'" : ",\'") + dr.Cells["Nazwa"].Value.ToString().Replace("\'", "\'\'") + "\'";
           }
           DataRow[] profile = dataSet1.Profile.Select("Nazwa in (" + s + ")");
-          uriekwY.RewriteFullRecords("Profile.xml", profile);
+          syncService.RewriteFullRecords("Profile.xml", profile);
           // Table filters take no subqueries, so the link rows are picked by the Ids of the
           // exported profiles.
           string ids = "NULL";
           foreach (DataRow dr in profile) ids = ids + "," + dr["Id"].ToString();
-          uriekwY.RewriteLinkRecords("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (" + ids + ")"));
+          syncService.RewriteLinkRecords("ProfileUprawnienia.xml", dataSet1.ProfileUprawnienia.Select("Id_Profil in (" + ids + ")"));
           string zrod = "NULL";
           // Only reports with Id above 0 are collected for the report filter.
           foreach (DataRow dr in dataSet1.Zestawienia.Select("Id > 0"))
           {
             zrod = zrod + "," + dr["Id"].ToString();
           }
-          uriekwY.RewriteLinkRecords("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (" + ids + ") And Id_Zasob in (" + zrod + ")"));
-          uriekwY.RewriteLinkRecords("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (" + ids + ")"));
-          uriekwY.RewriteLinkRecords("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (" + ids + ")"));
+          syncService.RewriteLinkRecords("ProfileZestawienia.xml", dataSet1.ProfileZestawienia.Select("Id_Profil in (" + ids + ") And Id_Zasob in (" + zrod + ")"));
+          syncService.RewriteLinkRecords("ProfileSlowniki.xml", dataSet1.ProfileSlowniki.Select("Id_Profil in (" + ids + ")"));
+          syncService.RewriteLinkRecords("ProfileTransformacje.xml", dataSet1.ProfileTransformacje.Select("Id_Profil in (" + ids + ")"));
 
           // Any existing file at the target is deleted first, so the archive contains only this
           // export.
@@ -166,7 +166,7 @@ namespace ProfileManagerSE
       }
     }
 
-    private bool HasProfileFlag()
+    private bool GetProgSerwisBlokada()
     {
       // The shared connection is opened on demand and left open for later callers.
       if (connection.State != ConnectionState.Open) connection.Open();
@@ -186,7 +186,7 @@ namespace ProfileManagerSE
           FileInfo newFile = new FileInfo(this.importOpenDialog.FileName);
           string sciezka = newFile.DirectoryName + "\\temp\\";
           Application.DoEvents();
-          DataAccess.DataSyncService uriekwY = new DataAccess.DataSyncService(sciezka);
+          DataAccess.DataSyncService syncService = new DataAccess.DataSyncService(sciezka);
 
           Ionic.Zip.ZipFile up = new Ionic.Zip.ZipFile(newFile.FullName);
           string katalogDocelowy = Path.GetFullPath(sciezka);
@@ -207,11 +207,11 @@ namespace ProfileManagerSE
 
           // Profiles are imported before the four link tables, which refer to profiles by
           // Id_Profil.
-          uriekwY.ImportProfiles("Profile.xml", "Profile", dataSet1.Profile);
-          uriekwY.CopyRecordsToSql("ProfileUprawnienia.xml", "ProfileUprawnienia", dataSet1.ProfileUprawnienia);
-          uriekwY.CopyRecordsToSql("ProfileZestawienia.xml", "ProfileZestawienia", dataSet1.ProfileZestawienia);
-          uriekwY.CopyRecordsToSql("ProfileSlowniki.xml", "ProfileSlowniki", dataSet1.ProfileSlowniki);
-          uriekwY.CopyRecordsToSql("ProfileTransformacje.xml", "ProfileTransformacje", dataSet1.ProfileTransformacje);
+          syncService.ImportProfiles("Profile.xml", "Profile", dataSet1.Profile);
+          syncService.CopyRecordsToSql("ProfileUprawnienia.xml", "ProfileUprawnienia", dataSet1.ProfileUprawnienia);
+          syncService.CopyRecordsToSql("ProfileZestawienia.xml", "ProfileZestawienia", dataSet1.ProfileZestawienia);
+          syncService.CopyRecordsToSql("ProfileSlowniki.xml", "ProfileSlowniki", dataSet1.ProfileSlowniki);
+          syncService.CopyRecordsToSql("ProfileTransformacje.xml", "ProfileTransformacje", dataSet1.ProfileTransformacje);
 
           // The Przetwarzanie commands run after all five tables are copied and before the reload,
           // so the reloaded grids show their result.
@@ -239,14 +239,14 @@ namespace ProfileManagerSE
       if (rowView != null)
       {
         // The save dialog suggests the profile name as the file name.
-        this.Yrg23JavyK.FileName = rowView["Nazwa"].ToString();
-        if (this.Yrg23JavyK.ShowDialog() == DialogResult.OK)
+        this.printSaveDialog.FileName = rowView["Nazwa"].ToString();
+        if (this.printSaveDialog.ShowDialog() == DialogResult.OK)
         {
           string separator = "-----------------------------------------------------------------------------";
           // The file is created before the parameters dialog is shown. If that dialog is
           // cancelled, the file is closed holding only the name and the "[Zakres uprawnień]"
           // heading.
-          System.IO.TextWriter tw = new System.IO.StreamWriter(this.Yrg23JavyK.FileName);
+          System.IO.TextWriter tw = new System.IO.StreamWriter(this.printSaveDialog.FileName);
           tw.WriteLine("[Nazwa profilu]");
           tw.WriteLine(rowView.Row["Nazwa"].ToString());
           tw.WriteLine(separator);
@@ -338,7 +338,7 @@ namespace ProfileManagerSE
             // The writer must be closed before the message is shown, so the buffered text is
             // flushed to the file.
             tw.Close();
-            FileInfo file = new FileInfo(this.Yrg23JavyK.FileName);
+            FileInfo file = new FileInfo(this.printSaveDialog.FileName);
             MessageBox.Show("Plik " + file.Name + " został zapisany",
             this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
           }
@@ -355,38 +355,38 @@ namespace ProfileManagerSE
     /// The six refresh handlers all run RefreshAllGridFilters, so any of the attached events
     /// rebuilds every grid filter.
     /// </summary>
-    private void RefreshHandler1(object sender, EventArgs e)
+    private void OnPermissionsRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
 
-    private void RefreshHandler2(object sender, EventArgs e)
+    private void OnWarehouseRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
-    private void RefreshHandler3(object sender, EventArgs e)
+    private void OnSummaryRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
-    private void RefreshHandler4(object sender, EventArgs e)
+    private void OnDictionaryRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
-    private void RefreshHandler5(object sender, EventArgs e)
+    private void OnCashRegisterRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
-    private void RefreshHandler6(object sender, EventArgs e)
+    private void OnTransformRefreshClick(object sender, EventArgs e)
     {
       RefreshAllGridFilters();
     }
     /// <summary>
     /// This handler does nothing, so an event wired to it has no effect.
     /// </summary>
-    private void IgnoreEventOne(object sender, EventArgs e)
+    private void IgnoreLayoutsDataError(object sender, EventArgs e)
     {
     }
-    private void IgnoreEventTwo(object sender, EventArgs e)
+    private void IgnoreLayoutTargetsDataError(object sender, EventArgs e)
     {
     }
   }

@@ -76,23 +76,23 @@ namespace ProfileManagerSE
         {
             // Mode 1 removes the permissions selected in the assigned grid from each selected
             // profile.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73388), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 1, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73394), ResourceStrings.StringLookup.GetString(73414), ResourceStrings.StringLookup.GetString(73430), ResourceStrings.StringLookup.GetString(73452));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73388), dgvProfiles, dgvAssignedPermissions, dgvAvailablePermissions, 1, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73394), ResourceStrings.StringLookup.GetString(73414), ResourceStrings.StringLookup.GetString(73430), ResourceStrings.StringLookup.GetString(73452));
         }
         private void OnPermissionsRemoveAllClick(object sender, EventArgs e)
         {
             // Mode 2 removes every assigned permission from each selected profile.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73466), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 2, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73472), ResourceStrings.StringLookup.GetString(73492), ResourceStrings.StringLookup.GetString(73508), ResourceStrings.StringLookup.GetString(73530));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73466), dgvProfiles, dgvAssignedPermissions, dgvAvailablePermissions, 2, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73472), ResourceStrings.StringLookup.GetString(73492), ResourceStrings.StringLookup.GetString(73508), ResourceStrings.StringLookup.GetString(73530));
         }
         private void OnPermissionsAddAllClick(object sender, EventArgs e)
         {
             // Mode 3 gives each selected profile every permission shown as available.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73544), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 3, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73550), ResourceStrings.StringLookup.GetString(73570), ResourceStrings.StringLookup.GetString(73586), ResourceStrings.StringLookup.GetString(73608));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73544), dgvProfiles, dgvAssignedPermissions, dgvAvailablePermissions, 3, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73550), ResourceStrings.StringLookup.GetString(73570), ResourceStrings.StringLookup.GetString(73586), ResourceStrings.StringLookup.GetString(73608));
         }
         private void OnPermissionsAddSelectedClick(object sender, EventArgs e)
         {
             // Mode 4 gives each selected profile only the permissions selected in the available
             // grid.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73622), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, 4, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73628), ResourceStrings.StringLookup.GetString(73648), ResourceStrings.StringLookup.GetString(73664), ResourceStrings.StringLookup.GetString(73686));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(73622), dgvProfiles, dgvAssignedPermissions, dgvAvailablePermissions, 4, dataSet1.ProfileUprawnienia, ResourceStrings.StringLookup.GetString(73628), ResourceStrings.StringLookup.GetString(73648), ResourceStrings.StringLookup.GetString(73664), ResourceStrings.StringLookup.GetString(73686));
         }
         /// <summary>
         /// Applies one of four edits to linkTable for every selected master row: 1 unlinks the
@@ -304,49 +304,49 @@ namespace ProfileManagerSE
             ApplyDictionaryDetailFilter(this, null);
             ApplyTransformFilter(this, null);
             ApplyTransformDetailFilter(this, null);
-            ApplyUserFilter(this, null);
             ApplyPermissionFilter(this, null);
+            ApplyPermissionDetailFilter(this, null);
             ApplyReportFilter(this, null);
             ApplyReportDetailFilter(this, null);
         }
         private void RefreshAllGridFilters()
         {
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74268), dgvProfiles, dataGridViewPrzypxUP, dataGridViewDostpUP, bsAssignedPermissions, bsAvailablePermissions, ResourceStrings.StringLookup.GetString(74274), ResourceStrings.StringLookup.GetString(74288), ResourceStrings.StringLookup.GetString(74328), ResourceStrings.StringLookup.GetString(74350), ResourceStrings.StringLookup.GetString(74366), dataSet1.ProfileUprawnienia);
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74386), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, bsAssignedSummaries, bsAvailableSummaries, ResourceStrings.StringLookup.GetString(74392), ResourceStrings.StringLookup.GetString(74406), ResourceStrings.StringLookup.GetString(74446), ResourceStrings.StringLookup.GetString(74468), ResourceStrings.StringLookup.GetString(74484), dataSet1.ProfileZestawienia);
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74504), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, bsAssignedDictionaries, bsAvailableDictionaries, ResourceStrings.StringLookup.GetString(74510), ResourceStrings.StringLookup.GetString(74524), ResourceStrings.StringLookup.GetString(74558), ResourceStrings.StringLookup.GetString(74578), ResourceStrings.StringLookup.GetString(74592), dataSet1.ProfileSlowniki);
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74612), dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, bsAssignedWarehouses, bsAvailableWarehouses, ResourceStrings.StringLookup.GetString(74618), ResourceStrings.StringLookup.GetString(74632), ResourceStrings.StringLookup.GetString(74638), ResourceStrings.StringLookup.GetString(74660), ResourceStrings.StringLookup.GetString(74676), dataSet1.UzytkownicyMagazyny);
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74696), dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, bsAssignedCashRegisters, bsAvailableCashRegisters, ResourceStrings.StringLookup.GetString(74702), ResourceStrings.StringLookup.GetString(74716), ResourceStrings.StringLookup.GetString(74722), ResourceStrings.StringLookup.GetString(74742), ResourceStrings.StringLookup.GetString(74756), dataSet1.UzytkownicyKasy);
-            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74776), dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, bsAssignedTransforms, bsAvailableTransforms, ResourceStrings.StringLookup.GetString(74782), ResourceStrings.StringLookup.GetString(74796), ResourceStrings.StringLookup.GetString(74840), ResourceStrings.StringLookup.GetString(74860), ResourceStrings.StringLookup.GetString(74874), dataSet1.ProfileTransformacje);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74268), dgvProfiles, dgvAssignedPermissions, dgvAvailablePermissions, bsAssignedPermissions, bsAvailablePermissions, ResourceStrings.StringLookup.GetString(74274), ResourceStrings.StringLookup.GetString(74288), ResourceStrings.StringLookup.GetString(74328), ResourceStrings.StringLookup.GetString(74350), ResourceStrings.StringLookup.GetString(74366), dataSet1.ProfileUprawnienia);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74386), dgvSummaries, dgvAssignedSummaries, dgvAvailableSummaries, bsAssignedSummaries, bsAvailableSummaries, ResourceStrings.StringLookup.GetString(74392), ResourceStrings.StringLookup.GetString(74406), ResourceStrings.StringLookup.GetString(74446), ResourceStrings.StringLookup.GetString(74468), ResourceStrings.StringLookup.GetString(74484), dataSet1.ProfileZestawienia);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74504), dgvDictionaries, dgvAssignedDictionaries, dgvAvailableDictionaries, bsAssignedDictionaries, bsAvailableDictionaries, ResourceStrings.StringLookup.GetString(74510), ResourceStrings.StringLookup.GetString(74524), ResourceStrings.StringLookup.GetString(74558), ResourceStrings.StringLookup.GetString(74578), ResourceStrings.StringLookup.GetString(74592), dataSet1.ProfileSlowniki);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74612), dgvWarehouses, dgvAssignedWarehouses, dgvAvailableWarehouses, bsAssignedWarehouses, bsAvailableWarehouses, ResourceStrings.StringLookup.GetString(74618), ResourceStrings.StringLookup.GetString(74632), ResourceStrings.StringLookup.GetString(74638), ResourceStrings.StringLookup.GetString(74660), ResourceStrings.StringLookup.GetString(74676), dataSet1.UzytkownicyMagazyny);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74696), dgvCashRegisters, dgvAssignedCashRegisters, dgvAvailableCashRegisters, bsAssignedCashRegisters, bsAvailableCashRegisters, ResourceStrings.StringLookup.GetString(74702), ResourceStrings.StringLookup.GetString(74716), ResourceStrings.StringLookup.GetString(74722), ResourceStrings.StringLookup.GetString(74742), ResourceStrings.StringLookup.GetString(74756), dataSet1.UzytkownicyKasy);
+            ApplyGridFilters(ResourceStrings.StringLookup.GetString(74776), dgvTransforms, dgvAssignedTransforms, dgvAvailableTransforms, bsAssignedTransforms, bsAvailableTransforms, ResourceStrings.StringLookup.GetString(74782), ResourceStrings.StringLookup.GetString(74796), ResourceStrings.StringLookup.GetString(74840), ResourceStrings.StringLookup.GetString(74860), ResourceStrings.StringLookup.GetString(74874), dataSet1.ProfileTransformacje);
         }
         private void OnSummaryRemoveSelectedClick(object sender, EventArgs e)
         {
             // Same four-mode scheme as the permission buttons, here acting on ProfileZestawienia.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74894), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 1, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74900), ResourceStrings.StringLookup.GetString(74920), ResourceStrings.StringLookup.GetString(74936), ResourceStrings.StringLookup.GetString(74958));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74894), dgvSummaries, dgvAssignedSummaries, dgvAvailableSummaries, 1, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74900), ResourceStrings.StringLookup.GetString(74920), ResourceStrings.StringLookup.GetString(74936), ResourceStrings.StringLookup.GetString(74958));
         }
         private void OnSummaryRemoveAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74972), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 2, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74978), ResourceStrings.StringLookup.GetString(74998), ResourceStrings.StringLookup.GetString(75014), ResourceStrings.StringLookup.GetString(75036));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(74972), dgvSummaries, dgvAssignedSummaries, dgvAvailableSummaries, 2, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(74978), ResourceStrings.StringLookup.GetString(74998), ResourceStrings.StringLookup.GetString(75014), ResourceStrings.StringLookup.GetString(75036));
         }
         private void OnSummaryAddAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75050), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 3, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75056), ResourceStrings.StringLookup.GetString(75076), ResourceStrings.StringLookup.GetString(75092), ResourceStrings.StringLookup.GetString(75114));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75050), dgvSummaries, dgvAssignedSummaries, dgvAvailableSummaries, 3, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75056), ResourceStrings.StringLookup.GetString(75076), ResourceStrings.StringLookup.GetString(75092), ResourceStrings.StringLookup.GetString(75114));
         }
         private void OnSummaryAddSelectedClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75128), dgvPageThree, dgvAssignedSummaries, dgvAvailableSummaries, 4, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75134), ResourceStrings.StringLookup.GetString(75154), ResourceStrings.StringLookup.GetString(75170), ResourceStrings.StringLookup.GetString(75192));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75128), dgvSummaries, dgvAssignedSummaries, dgvAvailableSummaries, 4, dataSet1.ProfileZestawienia, ResourceStrings.StringLookup.GetString(75134), ResourceStrings.StringLookup.GetString(75154), ResourceStrings.StringLookup.GetString(75170), ResourceStrings.StringLookup.GetString(75192));
         }
         private void OnDictionaryRemoveSelectedClick(object sender, EventArgs e)
         {
             // Same four-mode scheme, here acting on ProfileSlowniki.
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75206), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 1, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75212), ResourceStrings.StringLookup.GetString(75232), ResourceStrings.StringLookup.GetString(75246), ResourceStrings.StringLookup.GetString(75266));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75206), dgvDictionaries, dgvAssignedDictionaries, dgvAvailableDictionaries, 1, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75212), ResourceStrings.StringLookup.GetString(75232), ResourceStrings.StringLookup.GetString(75246), ResourceStrings.StringLookup.GetString(75266));
         }
         private void OnDictionaryRemoveAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75280), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 2, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75286), ResourceStrings.StringLookup.GetString(75306), ResourceStrings.StringLookup.GetString(75320), ResourceStrings.StringLookup.GetString(75340));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75280), dgvDictionaries, dgvAssignedDictionaries, dgvAvailableDictionaries, 2, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75286), ResourceStrings.StringLookup.GetString(75306), ResourceStrings.StringLookup.GetString(75320), ResourceStrings.StringLookup.GetString(75340));
         }
         private void OnDictionaryAddAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75354), dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 3, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75360), ResourceStrings.StringLookup.GetString(75380), ResourceStrings.StringLookup.GetString(75394), ResourceStrings.StringLookup.GetString(75414));
+            SyncRowsWithTable(ResourceStrings.StringLookup.GetString(75354), dgvDictionaries, dgvAssignedDictionaries, dgvAvailableDictionaries, 3, dataSet1.ProfileSlowniki, ResourceStrings.StringLookup.GetString(75360), ResourceStrings.StringLookup.GetString(75380), ResourceStrings.StringLookup.GetString(75394), ResourceStrings.StringLookup.GetString(75414));
         }
     }
 }

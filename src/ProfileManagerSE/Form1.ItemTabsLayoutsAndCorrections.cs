@@ -8,10 +8,10 @@ namespace ProfileManagerSE
     public partial class Form1 : Form
     {
 
-        private void OpenProfileDictionaries(object sender, EventArgs e)
+        private void OnDictionaryAddSelectedClick(object sender, EventArgs e)
         {
             // Passes the Rewizor GT label and table prefix, with mode 4, for dictionary rows.
-            SyncRowsWithTable("Rewizor GT", dgvPageFour, dgvAssignedDictionaries, dgvAvailableDictionaries, 4, dataSet1.ProfileSlowniki, "Rewizor GT", "Rewizor GT", "[MWGTD2Z].[dbo]", "[MWGTD2Z]");
+            SyncRowsWithTable("Rewizor GT", dgvDictionaries, dgvAssignedDictionaries, dgvAvailableDictionaries, 4, dataSet1.ProfileSlowniki, "Rewizor GT", "Rewizor GT", "[MWGTD2Z].[dbo]", "[MWGTD2Z]");
         }
 
         private void OnManageProfileLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -87,49 +87,49 @@ namespace ProfileManagerSE
             }
         }
 
-        private void ExecuteWarehouseUsersMode1(object sender, EventArgs e)
+        private void OnWarehouseRemoveSelectedClick(object sender, EventArgs e)
         {
             // Each warehouse mode handler passes its mode number (1 to 4) and the table prefix for
             // that database to the shared sync routine. The four handlers differ only in those
             // values.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 1, dataSet1.UzytkownicyMagazyny, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWTGTTESTMB]", "[MWTGTTESTMB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvWarehouses, dgvAssignedWarehouses, dgvAvailableWarehouses, 1, dataSet1.UzytkownicyMagazyny, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWTGTTESTMB]", "[MWTGTTESTMB]");
         }
 
-        private void ExecuteWarehouseUsersMode2(object sender, EventArgs e)
+        private void OnWarehouseRemoveAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 2, dataSet1.UzytkownicyMagazyny, "Baza ElleVexPro", "Baza ElleVexPro", "[MWGTTEST2]", "[MWGTTEST2]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvWarehouses, dgvAssignedWarehouses, dgvAvailableWarehouses, 2, dataSet1.UzytkownicyMagazyny, "Baza ElleVexPro", "Baza ElleVexPro", "[MWGTTEST2]", "[MWGTTEST2]");
         }
 
-        private void ExecuteWarehouseUsersMode3(object sender, EventArgs e)
+        private void OnWarehouseAddAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 3, dataSet1.UzytkownicyMagazyny, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWTGTTESTMR]", "[MWTGTTESTMR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvWarehouses, dgvAssignedWarehouses, dgvAvailableWarehouses, 3, dataSet1.UzytkownicyMagazyny, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWTGTTESTMR]", "[MWTGTTESTMR]");
         }
 
-        private void ExecuteWarehouseUsersMode4(object sender, EventArgs e)
+        private void OnWarehouseAddSelectedClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageTwo, dgvAssignedWarehouses, dgvAvailableWarehouses, 4, dataSet1.UzytkownicyMagazyny, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWGTTEST]", "[MWGTTEST]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvWarehouses, dgvAssignedWarehouses, dgvAvailableWarehouses, 4, dataSet1.UzytkownicyMagazyny, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWGTTEST]", "[MWGTTEST]");
         }
 
-        private void ExecuteCashUsersMode1(object sender, EventArgs e)
+        private void OnCashRegisterRemoveSelectedClick(object sender, EventArgs e)
         {
             // The cash-user handlers follow the same pattern as the warehouse ones, using the
             // short prefixes MWB, MWP, MWR and MWS for modes 1 to 4.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 1, dataSet1.UzytkownicyKasy, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvCashRegisters, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 1, dataSet1.UzytkownicyKasy, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
-        private void ExecuteCashUsersMode2(object sender, EventArgs e)
+        private void OnCashRegisterRemoveAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 2, dataSet1.UzytkownicyKasy, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvCashRegisters, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 2, dataSet1.UzytkownicyKasy, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
-        private void ExecuteCashUsersMode3(object sender, EventArgs e)
+        private void OnCashRegisterAddAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 3, dataSet1.UzytkownicyKasy, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvCashRegisters, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 3, dataSet1.UzytkownicyKasy, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
-        private void ExecuteCashUsersMode4(object sender, EventArgs e)
+        private void OnCashRegisterAddSelectedClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSix, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 4, dataSet1.UzytkownicyKasy, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvCashRegisters, dgvAssignedCashRegisters, dgvAvailableCashRegisters, 4, dataSet1.UzytkownicyKasy, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
         private void FilterBySelectedValue(object sender, EventArgs e)
@@ -139,35 +139,35 @@ namespace ProfileManagerSE
 
                 // A filter built from the selected user id. It is skipped when nothing is
                 // selected, so the previous filter stays in place.
-                bindingSourceProfileUsers.Filter = "IDUser=" + profileSelector.SelectedValue.ToString();
+                bindingSourceLayouts.Filter = "IDUser=" + profileSelector.SelectedValue.ToString();
 
                 // Same user filter, but it also hides rows named AUTOMATYCZNA.
-                bindingSourceProfileUsersFiltered.Filter = "IDUser=" + profileSelector.SelectedValue.ToString() +
+                bindingSourceLayoutsFiltered.Filter = "IDUser=" + profileSelector.SelectedValue.ToString() +
                     " and Nazwa <> 'AUTOMATYCZNA'";
 
             }
         }
 
-        private void ExecuteTransformationsMode1(object sender, EventArgs e)
+        private void OnTransformRemoveSelectedClick(object sender, EventArgs e)
         {
             // The transformation handlers use the same mode-to-prefix mapping as the cash-user
             // handlers.
-            SyncRowsWithTable("Baza ElleVexBasic", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 1, dataSet1.ProfileTransformacje, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
+            SyncRowsWithTable("Baza ElleVexBasic", dgvTransforms, dgvAssignedTransforms, dgvAvailableTransforms, 1, dataSet1.ProfileTransformacje, "Baza ElleVexBasic", "Baza ElleVexBasic", "[MWB]", "[MWB]");
         }
 
-        private void ExecuteTransformationsMode2(object sender, EventArgs e)
+        private void OnTransformRemoveAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexPro", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 2, dataSet1.ProfileTransformacje, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
+            SyncRowsWithTable("Baza ElleVexPro", dgvTransforms, dgvAssignedTransforms, dgvAvailableTransforms, 2, dataSet1.ProfileTransformacje, "Baza ElleVexPro", "Baza ElleVexPro", "[MWP]", "[MWP]");
         }
 
-        private void ExecuteTransformationsMode3(object sender, EventArgs e)
+        private void OnTransformAddAllClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexRestauracja", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 3, dataSet1.ProfileTransformacje, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
+            SyncRowsWithTable("Baza ElleVexRestauracja", dgvTransforms, dgvAssignedTransforms, dgvAvailableTransforms, 3, dataSet1.ProfileTransformacje, "Baza ElleVexRestauracja", "Baza ElleVexRestauracja", "[MWR]", "[MWR]");
         }
 
-        private void ExecuteTransformationsMode4(object sender, EventArgs e)
+        private void OnTransformAddSelectedClick(object sender, EventArgs e)
         {
-            SyncRowsWithTable("Baza ElleVexSerwis", dgvPageSeven, dgvAssignedTransforms, dgvAvailableTransforms, 4, dataSet1.ProfileTransformacje, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
+            SyncRowsWithTable("Baza ElleVexSerwis", dgvTransforms, dgvAssignedTransforms, dgvAvailableTransforms, 4, dataSet1.ProfileTransformacje, "Baza ElleVexSerwis", "Baza ElleVexSerwis", "[MWS]", "[MWS]");
         }
 
         private void OnNoOpClick(object sender, EventArgs e)
@@ -179,7 +179,7 @@ namespace ProfileManagerSE
 
             // Stops when no source row is selected. An empty target selection still shows the
             // completion message, with nothing copied.
-            if (dgvPageFive.SelectedRows.Count == 0)
+            if (dgvLayouts.SelectedRows.Count == 0)
             {
                 MessageBox.Show("Nie należy żadna pozycji w tabeli ani na lewym oknie.", this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
@@ -191,7 +191,7 @@ namespace ProfileManagerSE
                 // part-way.
                 MarkChangesPending();
 
-                foreach (DataGridViewRow r1 in dgvPageFive.SelectedRows)
+                foreach (DataGridViewRow r1 in dgvLayouts.SelectedRows)
                 {
 
                     // Looks up the source row by the list name in cell 1 and the selected
@@ -199,7 +199,7 @@ namespace ProfileManagerSE
                     // row must exist.
                     DataRow[] drw1 = dataSet1.Gridy.Select("FormName = '" + r1.Cells[1].Value.ToString() + "' and IDUser = " + profileSelector.SelectedValue.ToString());
 
-                    foreach (DataGridViewRow r2 in dgvPageFiveTargets.SelectedRows)
+                    foreach (DataGridViewRow r2 in dgvLayoutTargets.SelectedRows)
                     {
                         // An existing row for the same list and target user is deleted before the
                         // copy is added, so each target ends up with one row for the field. If
@@ -247,14 +247,14 @@ namespace ProfileManagerSE
             // list and adds the connector.
             bindingSourceProfile.Filter = codeFilterExpression + baseFilter;
 
-            bindingSourceNames.Filter = "(Nazwa like '%" + searchText + "%')";
-            bindingSourceNamesDetail.Filter = "(Nazwa like '%" + searchText + "%')";
-            bindingSourceDescriptions.Filter = "(Nazwa like '%" + searchText + "%')";
+            bindingSourceWarehouses.Filter = "(Nazwa like '%" + searchText + "%')";
+            bindingSourceTransforms.Filter = "(Nazwa like '%" + searchText + "%')";
+            bindingSourceSummaries.Filter = "(Nazwa like '%" + searchText + "%')";
             // The layouts keep the user filter of profileSelector.
-            bindingSourceProfileUsers.Filter = (profileSelector.SelectedValue != null ? "IDUser=" + profileSelector.SelectedValue.ToString() + " and " : "") + "(Nazwa like '%" + searchText + "%')";
+            bindingSourceLayouts.Filter = (profileSelector.SelectedValue != null ? "IDUser=" + profileSelector.SelectedValue.ToString() + " and " : "") + "(Nazwa like '%" + searchText + "%')";
             bindingSourceOperators.Filter = "(Nazwa like '%" + searchText + "%')";
 
-            bindingSourceDescriptionsDetail.Filter = "(Nazwa like '%" + searchText + "%')";
+            bindingSourceDictionaries.Filter = "(Nazwa like '%" + searchText + "%')";
 
         }
 
@@ -414,9 +414,9 @@ namespace ProfileManagerSE
             switch (tabControlCategories.SelectedIndex)
             {
                 case 0:
-                    FilterAndMarkMatches(dataSet1.Uprawnienia, dataSet1.ProfileUprawnienia, UserBindingSource, PermissionBindingSource, "Id",
-                        "Systemowe", "Id_Zasob", UserGrid, PermissionGrid, UserSearchBox,
-                        PermissionSearchBox, "");
+                    FilterAndMarkMatches(dataSet1.Uprawnienia, dataSet1.ProfileUprawnienia, PermissionBindingSource, PermissionDetailBindingSource, "Id",
+                        "Systemowe", "Id_Zasob", PermissionGrid, PermissionDetailGrid, PermissionSearchBox,
+                        PermissionDetailSearchBox, "");
                     break;
 
                 case 1:

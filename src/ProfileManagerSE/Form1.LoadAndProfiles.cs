@@ -43,7 +43,7 @@ namespace ProfileManagerSE
         /// Tab index 1 is the profile tab; only there is the detail panel shown and the search
         /// boxes cleared. The text filter is cleared on every tab change.
         /// </summary>
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.Text = this.ProductName + " (" + tabMain.SelectedTab.Text + ")";
             if (tabMain.SelectedIndex == 1)
@@ -55,7 +55,7 @@ namespace ProfileManagerSE
             {
                 DictionarySearchBox.Text = DictionaryDetailSearchBox.Text = "";
                 TransformSearchBox.Text = TransformDetailSearchBox.Text = "";
-                UserSearchBox.Text = PermissionSearchBox.Text = "";
+                PermissionSearchBox.Text = PermissionDetailSearchBox.Text = "";
                 ReportSearchBox.Text = ReportDetailSearchBox.Text = "";
             }
         }
@@ -126,7 +126,7 @@ namespace ProfileManagerSE
             ReloadAllData(false);
 
             // Called directly so the title, detail panel and search boxes match the initial tab.
-            tabControl1_SelectedIndexChanged(this, null);
+            tabMain_SelectedIndexChanged(this, null);
 
             // Keeps the splash visible for at least half a second before it is disposed.
             System.Threading.Thread.Sleep(500);
@@ -168,7 +168,7 @@ namespace ProfileManagerSE
             adapSlowniki.Fill(this.dataSet1.Slowniki);
         }
 
-        private void loadAdapKasy()
+        private void LoadCashRegisters()
         {
             adapKasy = new SqlDataAdapter("SELECT * FROM [CDN].Kasy", connection);
             this.dataSet1.Kasy.Clear();
@@ -404,28 +404,28 @@ namespace ProfileManagerSE
         private void EditProfile(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Current is null when the grid is empty; nothing happens then.
-            DataRowView dataRoWiew = ((DataRowView)bindingSourceProfile.Current);
-            if (dataRoWiew != null)
+            DataRowView dataRowView = ((DataRowView)bindingSourceProfile.Current);
+            if (dataRowView != null)
             {
                 ProfileManagerSE.Profil edytujProfilDialog = new ProfileManagerSE.Profil();
                 edytujProfilDialog.cb_UtwNaPodst.Enabled = false;
-                edytujProfilDialog.nameTextBox.Text = dataRoWiew["Nazwa"].ToString();
-                edytujProfilDialog.check_Uprawnienia.Checked = Convert.ToBoolean(dataRoWiew["isUprawnienia"]);
-                edytujProfilDialog.check_Zestawienia.Checked = Convert.ToBoolean(dataRoWiew["isZestawienia"]);
-                edytujProfilDialog.check_Slowniki.Checked = Convert.ToBoolean(dataRoWiew["isSlowniki"]);
-                edytujProfilDialog.check_Transformacje.Checked = Convert.ToBoolean(dataRoWiew["isTransformacje"]);
+                edytujProfilDialog.nameTextBox.Text = dataRowView["Nazwa"].ToString();
+                edytujProfilDialog.check_Uprawnienia.Checked = Convert.ToBoolean(dataRowView["isUprawnienia"]);
+                edytujProfilDialog.check_Zestawienia.Checked = Convert.ToBoolean(dataRowView["isZestawienia"]);
+                edytujProfilDialog.check_Slowniki.Checked = Convert.ToBoolean(dataRowView["isSlowniki"]);
+                edytujProfilDialog.check_Transformacje.Checked = Convert.ToBoolean(dataRowView["isTransformacje"]);
 
 
                 if (edytujProfilDialog.ShowDialog() == DialogResult.OK)
                 {
-                    dataRoWiew.Row["Nazwa"] = edytujProfilDialog.nameTextBox.Text;
-                    dataRoWiew.Row["isUprawnienia"] = edytujProfilDialog.check_Uprawnienia.Checked;
-                    dataRoWiew.Row["isZestawienia"] = edytujProfilDialog.check_Zestawienia.Checked;
-                    dataRoWiew.Row["isSlowniki"] = edytujProfilDialog.check_Slowniki.Checked;
+                    dataRowView.Row["Nazwa"] = edytujProfilDialog.nameTextBox.Text;
+                    dataRowView.Row["isUprawnienia"] = edytujProfilDialog.check_Uprawnienia.Checked;
+                    dataRowView.Row["isZestawienia"] = edytujProfilDialog.check_Zestawienia.Checked;
+                    dataRowView.Row["isSlowniki"] = edytujProfilDialog.check_Slowniki.Checked;
                     // Saving an edit always makes the profile deletable again, whatever it was
                     // before.
-                    dataRoWiew.Row["CanBeDeleted"] = true;
-                    dataRoWiew.Row["isTransformacje"] = edytujProfilDialog.check_Transformacje.Checked;
+                    dataRowView.Row["CanBeDeleted"] = true;
+                    dataRowView.Row["isTransformacje"] = edytujProfilDialog.check_Transformacje.Checked;
                     adapProfile.Update(dataSet1.Profile);
 
                     ReloadAllData(true);
@@ -440,11 +440,11 @@ namespace ProfileManagerSE
                 // The row deleted is the binding source's current row, not every selected row.
                 if (MessageBox.Show("Czy chcesz usunąć profil?", this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    DataRowView dataRoWiew = ((DataRowView)bindingSourceProfile.Current);
+                    DataRowView dataRowView = ((DataRowView)bindingSourceProfile.Current);
 
                     // The count comes from the in-memory link table, so it reflects the state of
                     // the last reload.
-                    if (dataSet1.ProfileUzytkownicy.Select("IdProfilu=" + dataRoWiew.Row["Id"].ToString()).Length > 0)
+                    if (dataSet1.ProfileUzytkownicy.Select("IdProfilu=" + dataRowView.Row["Id"].ToString()).Length > 0)
                     {
                         if (MessageBox.Show("Na tym profilu są zarejestrowani użytkownicy, czy mimo to chcesz usunąć ten profil?", this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                         {
@@ -455,10 +455,10 @@ namespace ProfileManagerSE
                     // profile is never removed while rows still refer to it.
                     if (!(connection.State == ConnectionState.Open)) connection.Open();
                     SqlCommand logSqlCommand = new SqlCommand("DELETE FROM dbo.ManPro_ProfileUzytkownicy WHERE IdProfilu = @ProfileId", connection);
-                    logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRoWiew.Row["Id"]);
+                    logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRowView.Row["Id"]);
                     logSqlCommand.ExecuteNonQuery();
 
-                    dataRoWiew.Row.Delete();
+                    dataRowView.Row.Delete();
                     adapProfile.Update(dataSet1.Profile);
                     ReloadAllData(true);
                 }
@@ -475,24 +475,24 @@ namespace ProfileManagerSE
         }
         /// <summary>
         /// Tab index 0 has no grid, so nothing happens there; index 1 is the profile grid and 2 to
-        /// 7 map to the numbered grids.
+        /// 7 map to the grids of the per-item tabs.
         /// </summary>
         private void SelectAllOnCurrentTab(object sender, EventArgs e)
         {
             if (tabMain.SelectedIndex == 1)
                 SetAllRowsSelected(dgvProfiles, true);
             else if (tabMain.SelectedIndex == 2)
-                SetAllRowsSelected(dgvPageTwo, true);
+                SetAllRowsSelected(dgvWarehouses, true);
             else if (tabMain.SelectedIndex == 3)
-                SetAllRowsSelected(dgvPageThree, true);
+                SetAllRowsSelected(dgvSummaries, true);
             else if (tabMain.SelectedIndex == 4)
-                SetAllRowsSelected(dgvPageFour, true);
+                SetAllRowsSelected(dgvDictionaries, true);
             else if (tabMain.SelectedIndex == 5)
-                SetAllRowsSelected(dgvPageFive, true);
+                SetAllRowsSelected(dgvLayouts, true);
             else if (tabMain.SelectedIndex == 6)
-                SetAllRowsSelected(dgvPageSix, true);
+                SetAllRowsSelected(dgvCashRegisters, true);
             else if (tabMain.SelectedIndex == 7)
-                SetAllRowsSelected(dgvPageSeven, true);
+                SetAllRowsSelected(dgvTransforms, true);
         }
 
         private void DeselectAllOnCurrentTab(object sender, EventArgs e)
@@ -500,23 +500,23 @@ namespace ProfileManagerSE
             if (tabMain.SelectedIndex == 1)
                 SetAllRowsSelected(dgvProfiles, false);
             else if (tabMain.SelectedIndex == 2)
-                SetAllRowsSelected(dgvPageTwo, false);
+                SetAllRowsSelected(dgvWarehouses, false);
             else if (tabMain.SelectedIndex == 3)
-                SetAllRowsSelected(dgvPageThree, false);
+                SetAllRowsSelected(dgvSummaries, false);
             else if (tabMain.SelectedIndex == 4)
-                SetAllRowsSelected(dgvPageFour, false);
+                SetAllRowsSelected(dgvDictionaries, false);
             else if (tabMain.SelectedIndex == 5)
-                SetAllRowsSelected(dgvPageFive, false);
+                SetAllRowsSelected(dgvLayouts, false);
             else if (tabMain.SelectedIndex == 6)
-                SetAllRowsSelected(dgvPageSix, false);
+                SetAllRowsSelected(dgvCashRegisters, false);
             else if (tabMain.SelectedIndex == 7)
-                SetAllRowsSelected(dgvPageSeven, false);
+                SetAllRowsSelected(dgvTransforms, false);
         }
         /// <summary>
         /// Asks for confirmation only when there are unsaved changes, since a reload clears and
         /// refills every table and discards them.
         /// </summary>
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void toolStripOdswiez_Click(object sender, EventArgs e)
         {
             if (isDirty)
             {
@@ -551,12 +551,12 @@ namespace ProfileManagerSE
                 LoadWarehouses();
                 LoadSummaries();
                 LoadDictionaries();
-                loadAdapKasy();
+                LoadCashRegisters();
                 LoadTransformations();
 
                 // The grid tab is removed rather than hidden when the flag is off; a later reload
                 // cannot bring it back without restarting the form.
-                if (HasProfileFlag())
+                if (GetProgSerwisBlokada())
                     LoadGrids();
                 else
                     tabMain.TabPages.Remove(tabGrid);

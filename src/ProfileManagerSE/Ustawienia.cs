@@ -30,7 +30,7 @@ namespace ProfileManagerSE
         public System.Windows.Forms.TextBox tb_MsSQL_login;
         public System.Windows.Forms.TextBox tb_MsSQL_baza;
         public System.Windows.Forms.TextBox tb_MsSQL_Serwer;
-        private System.Windows.Forms.Button KeyLngButton;
+        private System.Windows.Forms.Button KeyTestButton;
         public System.Windows.Forms.CheckBox chk_MsSQL_autentykacja;
         private System.Windows.Forms.Label lblHaslo;
         private System.Windows.Forms.Label lblUzytkownik;
@@ -175,7 +175,7 @@ namespace ProfileManagerSE
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void KeyLngButton_Click(object sender, EventArgs e)
+        private void KeyTestButton_Click(object sender, EventArgs e)
         {
             // This handler is shared by both "Sprawdź połączenie" buttons, and it shows the result
             // to the user.
@@ -317,7 +317,7 @@ namespace ProfileManagerSE
             this.tb_MsSQL_login = new System.Windows.Forms.TextBox();
             this.tb_MsSQL_baza = new System.Windows.Forms.TextBox();
             this.tb_MsSQL_Serwer = new System.Windows.Forms.TextBox();
-            this.KeyLngButton = new System.Windows.Forms.Button();
+            this.KeyTestButton = new System.Windows.Forms.Button();
             this.chk_MsSQL_autentykacja = new System.Windows.Forms.CheckBox();
             this.lblHaslo = new System.Windows.Forms.Label();
             this.lblUzytkownik = new System.Windows.Forms.Label();
@@ -360,7 +360,7 @@ namespace ProfileManagerSE
             this.tabPageMsSql.Controls.Add(this.tb_MsSQL_login);
             this.tabPageMsSql.Controls.Add(this.tb_MsSQL_baza);
             this.tabPageMsSql.Controls.Add(this.tb_MsSQL_Serwer);
-            this.tabPageMsSql.Controls.Add(this.KeyLngButton);
+            this.tabPageMsSql.Controls.Add(this.KeyTestButton);
             this.tabPageMsSql.Controls.Add(this.chk_MsSQL_autentykacja);
             this.tabPageMsSql.Controls.Add(this.lblHaslo);
             this.tabPageMsSql.Controls.Add(this.lblUzytkownik);
@@ -421,15 +421,15 @@ namespace ProfileManagerSE
             this.tb_MsSQL_Serwer.Size = new System.Drawing.Size(294, 20);
             this.tb_MsSQL_Serwer.TabIndex = 1;
             // 
-            // KeyLngButton
+            // KeyTestButton
             // 
-            this.KeyLngButton.Location = new System.Drawing.Point(6, 287);
-            this.KeyLngButton.Name = "KeyLngButton";
-            this.KeyLngButton.Size = new System.Drawing.Size(125, 23);
-            this.KeyLngButton.TabIndex = 9;
-            this.KeyLngButton.Text = "Sprawdź połączenie";
-            this.KeyLngButton.UseVisualStyleBackColor = true;
-            this.KeyLngButton.Click += new System.EventHandler(this.KeyLngButton_Click);
+            this.KeyTestButton.Location = new System.Drawing.Point(6, 287);
+            this.KeyTestButton.Name = "KeyTestButton";
+            this.KeyTestButton.Size = new System.Drawing.Size(125, 23);
+            this.KeyTestButton.TabIndex = 9;
+            this.KeyTestButton.Text = "Sprawdź połączenie";
+            this.KeyTestButton.UseVisualStyleBackColor = true;
+            this.KeyTestButton.Click += new System.EventHandler(this.KeyTestButton_Click);
             // 
             // chk_MsSQL_autentykacja
             // 
@@ -495,7 +495,7 @@ namespace ProfileManagerSE
             this.btnSprawdzPolaczenie.TabIndex = 13;
             this.btnSprawdzPolaczenie.Text = "Sprawdź połączenie";
             this.btnSprawdzPolaczenie.UseVisualStyleBackColor = true;
-            this.btnSprawdzPolaczenie.Click += new System.EventHandler(this.KeyLngButton_Click);
+            this.btnSprawdzPolaczenie.Click += new System.EventHandler(this.KeyTestButton_Click);
             // 
             // Ustawienia
             // 

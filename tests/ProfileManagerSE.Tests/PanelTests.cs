@@ -12,7 +12,7 @@ namespace ProfileManagerSE.Tests
         // Per category: the page, the assigned and available grids, their search boxes, the link table.
         private static readonly string[][] Categories =
         {
-            new[] { "tabCatUprawnienia", "UserGrid", "PermissionGrid", "UserSearchBox", "PermissionSearchBox", "ProfileUprawnienia" },
+            new[] { "tabCatUprawnienia", "PermissionGrid", "PermissionDetailGrid", "PermissionSearchBox", "PermissionDetailSearchBox", "ProfileUprawnienia" },
             new[] { "tabCatZestawienia", "ReportGrid", "ReportDetailGrid", "ReportSearchBox", "ReportDetailSearchBox", "ProfileZestawienia" },
             new[] { "tabCatSlowniki", "DictionaryGrid", "DictionaryDetailGrid", "DictionarySearchBox", "DictionaryDetailSearchBox", "ProfileSlowniki" },
             new[] { "tabCatTransformacje", "TransformGrid", "TransformDetailGrid", "TransformSearchBox", "TransformDetailSearchBox", "ProfileTransformacje" },
@@ -121,21 +121,21 @@ namespace ProfileManagerSE.Tests
             {
                 Form1 form = Ui.OpenMainWindow();
                 TabControl tabs = (TabControl)Ui.Get(form, "tabMain");
-                ((TextBox)Ui.Get(form, "UserSearchBox")).Text = "x";
+                ((TextBox)Ui.Get(form, "PermissionSearchBox")).Text = "x";
                 ((TextBox)Ui.Get(form, "txtFilter")).Text = "A";
                 tabs.SelectedIndex = 2;
                 Assert.Equal("Profile Manager (Magazyny)", form.Text);
                 Assert.False(((Panel)Ui.Get(form, "pnlProfileDetails")).Visible);
                 Assert.Equal("", ((TextBox)Ui.Get(form, "txtFilter")).Text);
-                Ui.Click(form, "toolStripButton3");
-                Assert.Equal(2, Ui.Grid(form, "dgvPageTwo").SelectedRows.Count);
-                Ui.Click(form, "toolStripButton4");
-                Assert.Equal(0, Ui.Grid(form, "dgvPageTwo").SelectedRows.Count);
+                Ui.Click(form, "toolStripZaznacz");
+                Assert.Equal(2, Ui.Grid(form, "dgvWarehouses").SelectedRows.Count);
+                Ui.Click(form, "toolStripOdznacz");
+                Assert.Equal(0, Ui.Grid(form, "dgvWarehouses").SelectedRows.Count);
                 tabs.SelectedIndex = 1;
                 Assert.Equal("Profile Manager (Profile)", form.Text);
                 Assert.True(((Panel)Ui.Get(form, "pnlProfileDetails")).Visible);
-                Assert.Equal("", ((TextBox)Ui.Get(form, "UserSearchBox")).Text);
-                Ui.Click(form, "toolStripButton3");
+                Assert.Equal("", ((TextBox)Ui.Get(form, "PermissionSearchBox")).Text);
+                Ui.Click(form, "toolStripZaznacz");
                 Assert.Equal(2, Ui.Grid(form, "dgvProfiles").SelectedRows.Count);
             });
         }

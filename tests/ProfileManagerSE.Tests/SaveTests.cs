@@ -33,7 +33,7 @@ namespace ProfileManagerSE.Tests
                 d.ProfileSlowniki.Rows.Add(id, 2);
                 d.UzytkownicyKasy.Rows.Add(3, 1);
                 Ui.Set(form, "isDirty", true);
-                Ui.Click(form, "toolStripButton1");
+                Ui.Click(form, "toolStripZapisz");
                 Assert.False((bool)Ui.Get(form, "isDirty"));
             }, Ui.Press("OK"));
             Assert.Equal(2, Ui.Sql("SELECT Id_Zasob FROM ProfileSlowniki WHERE Id_Profil = @p0", id));
@@ -58,7 +58,7 @@ namespace ProfileManagerSE.Tests
                 d.ProfileSlowniki.Rows.Add(null, 2);
                 d.UzytkownicyKasy.Rows.Add(3, 1);
                 Ui.Set(form, "isDirty", true);
-                Ui.Click(form, "toolStripButton1");
+                Ui.Click(form, "toolStripZapisz");
                 dirty = (bool)Ui.Get(form, "isDirty");
             }, Ui.Press("OK"));
             Assert.StartsWith("Wystąpił błąd operacji: ", Ui.Seen[0]);
@@ -80,7 +80,7 @@ namespace ProfileManagerSE.Tests
                 Ui.Run(() =>
                 {
                     Form1 form = Ui.OpenMainWindow();
-                    Ui.Click(form, "toolStripButton1");
+                    Ui.Click(form, "toolStripZapisz");
                 }, Ui.Press("OK"), Ui.Press("OK"));
             }
             finally
@@ -104,13 +104,13 @@ namespace ProfileManagerSE.Tests
                 DataSet1 d = Ui.Data(form);
                 d.ProfileSlowniki.Rows.Add(id, 2);
                 Ui.Set(form, "isDirty", true);
-                Ui.Click(form, "toolStripButton2");
+                Ui.Click(form, "toolStripOdswiez");
                 rows[0] = d.ProfileSlowniki.Rows.Count;
-                Ui.Click(form, "toolStripButton2");
+                Ui.Click(form, "toolStripOdswiez");
                 rows[1] = d.ProfileSlowniki.Rows.Count;
                 Ui.Sql("INSERT INTO ProfileSlowniki (Id_Profil, Id_Zasob) VALUES (@p0, 1)", id);
                 Ui.Set(form, "isDirty", false);
-                Ui.Click(form, "toolStripButton2");
+                Ui.Click(form, "toolStripOdswiez");
                 rows[2] = d.ProfileSlowniki.Rows.Count;
             }, Ui.Press("No"), Ui.Press("Yes"), Ui.Press("OK"), Ui.Press("OK"));
             Assert.Equal("Czy na pewno chcesz odświeżyć dane?", Ui.Seen[0]);
@@ -130,7 +130,7 @@ namespace ProfileManagerSE.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.OpenMainWindow();
-                ((SaveFileDialog)Ui.Get(form, "Yrg23JavyK")).InitialDirectory = folder;
+                ((SaveFileDialog)Ui.Get(form, "printSaveDialog")).InitialDirectory = folder;
                 ((BindingSource)Ui.Get(form, "bindingSourceProfile")).Position = 0;
                 Ui.Click(form, "linkDrukuj");
                 files[0] = File.ReadAllText(Path.Combine(folder, "Kasa.txt"));
@@ -160,14 +160,14 @@ namespace ProfileManagerSE.Tests
             {
                 Form1 form = Ui.OpenMainWindow();
                 ((TabControl)Ui.Get(form, "tabMain")).SelectedTab = (TabPage)Ui.Get(form, "tabGrid");
-                Ui.Grid(form, "dgvPageFive").ClearSelection();
+                Ui.Grid(form, "dgvLayouts").ClearSelection();
                 Ui.Click(form, "btnKopiujUklady");
                 ((ComboBox)Ui.Get(form, "profileSelector")).SelectedValue = 2;
-                shown = Ui.Grid(form, "dgvPageFive").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "/" + r.Cells[1].Value).OrderBy(s => s).ToArray();
-                Ui.Select(Ui.Grid(form, "dgvPageFive"), "dgvPageFiveFormName", "Dokumenty");
-                Ui.Select(Ui.Grid(form, "dgvPageFiveTargets"), "dgvPageFiveTargetsId", 3, 4);
+                shown = Ui.Grid(form, "dgvLayouts").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "/" + r.Cells[1].Value).OrderBy(s => s).ToArray();
+                Ui.Select(Ui.Grid(form, "dgvLayouts"), "dgvLayoutsFormName", "Dokumenty");
+                Ui.Select(Ui.Grid(form, "dgvLayoutTargets"), "dgvLayoutTargetsId", 3, 4);
                 Ui.Click(form, "btnKopiujUklady");
-                Ui.Click(form, "toolStripButton1");
+                Ui.Click(form, "toolStripZapisz");
             }, Ui.Press("OK"), Ui.Press("OK"), Ui.Press("OK"));
             Assert.Equal("Nie należy żadna pozycji w tabeli ani na lewym oknie.", Ui.Seen[0]);
             Assert.Equal("Operacja została zakończona.", Ui.Seen[1]);
@@ -196,10 +196,10 @@ namespace ProfileManagerSE.Tests
                     loaded = Ui.Data(form).Gridy.Rows.Count;
                     ((TabControl)Ui.Get(form, "tabMain")).SelectedTab = (TabPage)Ui.Get(form, "tabGrid");
                     ((ComboBox)Ui.Get(form, "profileSelector")).SelectedValue = 2;
-                    Ui.Select(Ui.Grid(form, "dgvPageFive"), "dgvPageFiveFormName", "Dokumenty");
-                    Ui.Select(Ui.Grid(form, "dgvPageFiveTargets"), "dgvPageFiveTargetsId", 3, 4);
+                    Ui.Select(Ui.Grid(form, "dgvLayouts"), "dgvLayoutsFormName", "Dokumenty");
+                    Ui.Select(Ui.Grid(form, "dgvLayoutTargets"), "dgvLayoutTargetsId", 3, 4);
                     Ui.Click(form, "btnKopiujUklady");
-                    Ui.Click(form, "toolStripButton1");
+                    Ui.Click(form, "toolStripZapisz");
                 }, Ui.Press("OK"), Ui.Press("OK"));
                 Assert.Equal(2, loaded);
                 Assert.Equal("Operacja została zakończona.", Ui.Seen[0]);

@@ -35,7 +35,7 @@ namespace ProfileManagerSE.Tests
             },
                 Ui.Press("Ok"), Ui.Press("OK"),
                 f => { Fill((Ustawienia)f, "zle"); Ui.Click(f, "btnSprawdzPolaczenie"); }, Ui.Press("OK"),
-                f => { Fill((Ustawienia)f, Ui.Haslo); Ui.Click(f, "KeyLngButton"); }, Ui.Press("OK"),
+                f => { Fill((Ustawienia)f, Ui.Haslo); Ui.Click(f, "KeyTestButton"); }, Ui.Press("OK"),
                 Ui.Fill<Ustawienia>(u => Fill(u, "zle"), "Ok"), Ui.Press("OK"),
                 Ui.Fill<Ustawienia>(u => Fill(u, Ui.Haslo), "Ok"));
 
