@@ -18,8 +18,6 @@ namespace DataAccess
 
         public DataSyncService(String directoryPath)
         {
-            String directory = directoryPath;
-
             existingProfileIds = new List<Int32>();
             pendingIds = new List<Int32>();
             sqlConnection = new SqlConnection(ProfileManagerSE.Ustawienia.pobierzConnString());
@@ -27,12 +25,12 @@ namespace DataAccess
             profileIdMap = new DataTable();
             profileIdMap.Columns.Add(StringResources.StringTable.U3nYtKWkP9(0));
             profileIdMap.Columns.Add(StringResources.StringTable.U3nYtKWkP9(18));
-            if (!System.IO.Directory.Exists(directory))
-                System.IO.Directory.CreateDirectory(directory);
-            localConnection = new OleDbConnection(StringResources.StringTable.U3nYtKWkP9(34) + directory + StringResources.StringTable.U3nYtKWkP9(130));
+            if (!System.IO.Directory.Exists(directoryPath))
+                System.IO.Directory.CreateDirectory(directoryPath);
+            localConnection = new OleDbConnection(StringResources.StringTable.U3nYtKWkP9(34) + directoryPath + StringResources.StringTable.U3nYtKWkP9(130));
             localConnection.Open();
 
-            foreach (string fn in System.IO.Directory.GetFiles(directory, StringResources.StringTable.U3nYtKWkP9(240)))
+            foreach (string fn in System.IO.Directory.GetFiles(directoryPath, StringResources.StringTable.U3nYtKWkP9(240)))
                 System.IO.File.Delete(fn);
         }
 
@@ -200,8 +198,7 @@ namespace DataAccess
                 records.Rows.Add(newRow);
                 if (sqlConnection.State != ConnectionState.Open)
                     sqlConnection.Open();
-                SqlCommand command;
-                command = new SqlCommand(
+                SqlCommand command = new SqlCommand(
                     StringResources.StringTable.U3nYtKWkP9(2212) + targetTable +
                     StringResources.StringTable.U3nYtKWkP9(
                             2242),

@@ -104,14 +104,12 @@ namespace ProfileManagerSE
             // nothing ends up matching.
             MarkChangesPending();
 
-            DataGridViewRow dgr;
             foreach (DataGridViewRow profileRow in dgvProfiles.SelectedRows)
             {
                 if (mode == 1)
                 {
-                    foreach (var itmDr in assignedGrid.SelectedRows)
+                    foreach (DataGridViewRow dgr in assignedGrid.SelectedRows)
                     {
-                        dgr = (DataGridViewRow)itmDr;
                         DataRow[] row = linkTable.Select(flagColumn + " = False AND Id_Zasob=" + dgr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         if (row.Length > 0)
                         {
@@ -149,9 +147,8 @@ namespace ProfileManagerSE
                 }
                 if (mode == 4)
                 {
-                    foreach (var itmDr in availableGrid.SelectedRows)
+                    foreach (DataGridViewRow dgr in availableGrid.SelectedRows)
                     {
-                        dgr = (DataGridViewRow)itmDr;
                         DataRow[] row = linkTable.Select(flagColumn + " = False AND Id_Zasob=" + dgr.Cells[keyColumn + "L"].Value.ToString() + " AND " + linkProfileColumn + "=" + profileRow.Cells[profileKeyColumn].Value.ToString());
                         if (row.Length == 0)
                         {

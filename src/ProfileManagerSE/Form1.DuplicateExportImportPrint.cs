@@ -46,20 +46,17 @@ namespace ProfileManagerSE
           // the profile they point to.
           adapProfile.Update(dataSet1.Profile);
           // The new Id is read after the adapter update has filled in the database key. Every
-          // copied child row below is linked to this value x.
-          int x = Convert.ToInt32(newrow["Id"]);
-
-          DataRow temprow;
+          // copied child row below is linked to this value.
+          int newProfileId = Convert.ToInt32(newrow["Id"]);
 
           // Child rows are selected by the source profile's Id. Each of the four tables gets one
           // new row per source row, carrying only Id_Zasob.
           DataRow[] rows = dataSet1.ProfileUprawnienia.Select("Id_Profil = " + rowView.Row["Id"].ToString());
           for (int i = 0; i < rows.Length; i++)
           {
-            temprow = rows[i];
             newrow = dataSet1.ProfileUprawnienia.NewRow();
-            newrow["Id_Profil"] = x;
-            newrow["Id_Zasob"] = Convert.ToInt32(temprow["Id_Zasob"]);
+            newrow["Id_Profil"] = newProfileId;
+            newrow["Id_Zasob"] = Convert.ToInt32(rows[i]["Id_Zasob"]);
             dataSet1.ProfileUprawnienia.Rows.Add(newrow);
           }
           adapProfileUprawnienia.Update(dataSet1.ProfileUprawnienia);
@@ -67,10 +64,9 @@ namespace ProfileManagerSE
           rows = dataSet1.ProfileZestawienia.Select("Id_Profil = " + rowView.Row["Id"].ToString());
           for (int i = 0; i < rows.Length; i++)
           {
-            temprow = rows[i];
             newrow = dataSet1.ProfileZestawienia.NewRow();
-            newrow["Id_Profil"] = x;
-            newrow["Id_Zasob"] = Convert.ToInt32(temprow["Id_Zasob"]);
+            newrow["Id_Profil"] = newProfileId;
+            newrow["Id_Zasob"] = Convert.ToInt32(rows[i]["Id_Zasob"]);
             dataSet1.ProfileZestawienia.Rows.Add(newrow);
           }
           adapProfileZestawienia.Update(dataSet1.ProfileZestawienia);
@@ -78,10 +74,9 @@ namespace ProfileManagerSE
           rows = dataSet1.ProfileSlowniki.Select("Id_Profil = " + rowView.Row["Id"].ToString());
           for (int i = 0; i < rows.Length; i++)
           {
-            temprow = rows[i];
             newrow = dataSet1.ProfileSlowniki.NewRow();
-            newrow["Id_Profil"] = x;
-            newrow["Id_Zasob"] = Convert.ToInt32(temprow["Id_Zasob"]);
+            newrow["Id_Profil"] = newProfileId;
+            newrow["Id_Zasob"] = Convert.ToInt32(rows[i]["Id_Zasob"]);
             dataSet1.ProfileSlowniki.Rows.Add(newrow);
           }
           adapProfileSlowniki.Update(dataSet1.ProfileSlowniki);
@@ -89,10 +84,9 @@ namespace ProfileManagerSE
           rows = dataSet1.ProfileTransformacje.Select("Id_Profil = " + rowView.Row["Id"].ToString());
           for (int i = 0; i < rows.Length; i++)
           {
-            temprow = rows[i];
             newrow = dataSet1.ProfileTransformacje.NewRow();
-            newrow["Id_Profil"] = x;
-            newrow["Id_Zasob"] = Convert.ToInt32(temprow["Id_Zasob"]);
+            newrow["Id_Profil"] = newProfileId;
+            newrow["Id_Zasob"] = Convert.ToInt32(rows[i]["Id_Zasob"]);
             dataSet1.ProfileTransformacje.Rows.Add(newrow);
           }
           adapProfileTransformacje.Update(dataSet1.ProfileTransformacje);

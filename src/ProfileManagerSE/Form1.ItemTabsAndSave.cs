@@ -177,7 +177,7 @@ namespace ProfileManagerSE
         {
             // The prompt appears only while unsaved edits exist. Saving clears the flag, so a
             // clean form closes without asking.
-            if (isDirty == true)
+            if (isDirty)
             {
                 // No is the default button, so pressing Enter keeps the form open. The form closes
                 // only on an explicit Yes.

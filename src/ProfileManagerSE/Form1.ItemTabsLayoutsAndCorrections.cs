@@ -42,7 +42,7 @@ namespace ProfileManagerSE
                 {
                     if (f.zmiany)
                     {
-                        if ((connection.State != ConnectionState.Open)) connection.Open();
+                        if (connection.State != ConnectionState.Open) connection.Open();
                         // The delete and the re-inserts share one transaction, so a failure
                         // part-way leaves the previous ProfileUzytkownicy contents in place.
                         SqlTransaction transaction = connection.BeginTransaction();

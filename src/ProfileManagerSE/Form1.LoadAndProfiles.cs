@@ -22,9 +22,7 @@ namespace ProfileManagerSE
         private void ShowAboutDialog(object sender, EventArgs e)
         {
             OProgramie oProgramieDialog = new OProgramie();
-            if (oProgramieDialog.ShowDialog() == DialogResult.OK)
-            {
-            }
+            oProgramieDialog.ShowDialog();
         }
         /// <summary>
         /// A confirmed settings change restarts the whole application so the new connection string
@@ -32,8 +30,8 @@ namespace ProfileManagerSE
         /// </summary>
         private void ShowSettingsAndRestart(object sender, EventArgs e)
         {
-            Ustawienia Ustawienia = new Ustawienia();
-            if (Ustawienia.ShowDialog() == DialogResult.OK)
+            Ustawienia ustawienia = new Ustawienia();
+            if (ustawienia.ShowDialog() == DialogResult.OK)
             {
                 MessageBox.Show("Aby zmiany zostały zastosowane, należy ponownie uruchomić program.", this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Application.Restart();
@@ -72,7 +70,7 @@ namespace ProfileManagerSE
             {
                 MessageBox.Show("Nie można połączyć się z Bazą Danych.\nWciśnij OK, aby podać dane połączenia.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Ustawienia formUstawienia = new Ustawienia();
-                if (!(formUstawienia.ShowDialog() == DialogResult.OK))
+                if (formUstawienia.ShowDialog() != DialogResult.OK)
                 {
                     Application.Exit();
                     return;
@@ -98,10 +96,7 @@ namespace ProfileManagerSE
             }
             
             Logowanie formLogowanie = new Logowanie();
-            if (formLogowanie.ShowDialog() == DialogResult.OK)
-            {
-            }
-            else
+            if (formLogowanie.ShowDialog() != DialogResult.OK)
                 System.Environment.Exit(0);
 
             Splash SplashForm = new Splash();
@@ -111,7 +106,7 @@ namespace ProfileManagerSE
             Application.DoEvents();
 
             // The connection may still be closed if it failed above and settings were changed.
-            if (!(connection.State == ConnectionState.Open)) connection.Open();
+            if (connection.State != ConnectionState.Open) connection.Open();
 
             RunSetupScripts();
             InitializeDataAdapters();
@@ -263,9 +258,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 1, 3, 9, 11, 25, 29, 31, 33, 43, 61, 63, 255, 257, 65279, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = Convert.ToInt32(number);
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkSpaceCharacters.Checked)
@@ -273,9 +267,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] {  32, 43, 61, 63, 255, 65279, 65535};
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkDigitsAndSymbols.Checked)
@@ -283,9 +276,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 2, 3, 10, 11, 30, 31, 43, 63, 255, 65279, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkPunctuationMarks.Checked)
@@ -293,9 +285,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 16, 20, 25, 29, 30, 31, 61, 63, 255, 65279, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkBracketsAndMarks.Checked)
@@ -303,9 +294,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 8, 9, 10, 11, 29, 30, 31, 61, 63, 255, 65279, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkExtendedLatin.Checked)
@@ -313,9 +303,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 256, 267, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
             if (chkSymbolsBlock.Checked)
@@ -323,9 +312,8 @@ namespace ProfileManagerSE
                 int[] complexList = new int[] { 4, 20, 25, 29, 30, 31, 61, 63, 255, 65279, 65535 };
                 foreach (int number in complexList)
                 {
-                    int num = number;
-                    if (!selectedCodes.Contains(num))
-                        selectedCodes.Add(num);
+                    if (!selectedCodes.Contains(number))
+                        selectedCodes.Add(number);
                 }
             }
 
@@ -335,8 +323,7 @@ namespace ProfileManagerSE
             string filter = "Id IN (NULL";
             foreach (int number in selectedCodes)
             {
-                int num = Convert.ToInt32(number);
-                filter += "," + num.ToString();
+                filter += "," + number.ToString();
             }
             codeFilterExpression = filter;
             // baseFilter supplies the closing parenthesis, so codeFilterExpression and baseFilter
@@ -388,7 +375,7 @@ namespace ProfileManagerSE
 
                     // The profile row must be written first so that the database key has been
                     // filled into Id before it is used for the user link.
-                    if (!(connection.State == ConnectionState.Open)) connection.Open();
+                    if (connection.State != ConnectionState.Open) connection.Open();
                     SqlCommand logSqlCommand = new SqlCommand("INSERT INTO ManPro_ProfileUzytkownicy (IdUzytkownika, IdProfilu) VALUES (@utwKod, @IdProfilu)", connection);
 
                     // The new profile is linked to the user picked in the dialog; SelectedValue is
@@ -404,7 +391,7 @@ namespace ProfileManagerSE
         private void EditProfile(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Current is null when the grid is empty; nothing happens then.
-            DataRowView dataRowView = ((DataRowView)bindingSourceProfile.Current);
+            DataRowView dataRowView = (DataRowView)bindingSourceProfile.Current;
             if (dataRowView != null)
             {
                 ProfileManagerSE.Profil edytujProfilDialog = new ProfileManagerSE.Profil();
@@ -440,7 +427,7 @@ namespace ProfileManagerSE
                 // The row deleted is the binding source's current row, not every selected row.
                 if (MessageBox.Show("Czy chcesz usunąć profil?", this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    DataRowView dataRowView = ((DataRowView)bindingSourceProfile.Current);
+                    DataRowView dataRowView = (DataRowView)bindingSourceProfile.Current;
 
                     // The count comes from the in-memory link table, so it reflects the state of
                     // the last reload.
@@ -453,7 +440,7 @@ namespace ProfileManagerSE
                     }
                     // Links to users are deleted in the database before the profile row, so the
                     // profile is never removed while rows still refer to it.
-                    if (!(connection.State == ConnectionState.Open)) connection.Open();
+                    if (connection.State != ConnectionState.Open) connection.Open();
                     SqlCommand logSqlCommand = new SqlCommand("DELETE FROM dbo.ManPro_ProfileUzytkownicy WHERE IdProfilu = @ProfileId", connection);
                     logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRowView.Row["Id"]);
                     logSqlCommand.ExecuteNonQuery();

@@ -241,7 +241,7 @@ namespace ProfileManagerSE
             {
                 test = false;
                 if (wyswietlajKomunikaty)
-                    MessageBox.Show(ex.Message.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             finally
             {

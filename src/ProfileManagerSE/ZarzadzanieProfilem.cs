@@ -24,7 +24,7 @@ namespace ProfileManagerSE
         private void ZarzadzanieProfilem_Load(object sender, EventArgs e)
         {
             this.polaczenie = new System.Data.SqlClient.SqlConnection(Ustawienia.pobierzConnString());
-            if (!(this.polaczenie.State == ConnectionState.Open)) this.polaczenie.Open();
+            if (this.polaczenie.State != ConnectionState.Open) this.polaczenie.Open();
             this.odswiezFiltry();
         }
 
@@ -112,7 +112,7 @@ namespace ProfileManagerSE
         {
             // Closing through OK skips the question; any other close with pending edits asks
             // first.
-            if (!(this.DialogResult == DialogResult.OK) && this.zmiany)
+            if (this.DialogResult != DialogResult.OK && this.zmiany)
             {
                 if (System.Windows.Forms.MessageBox.Show("Czy chcesz zapisać zmiany w profilu?",
                         this.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
