@@ -376,13 +376,13 @@ namespace ProfileManagerSE
                     // The profile row must be written first so that the database key has been
                     // filled into Id before it is used for the user link.
                     if (connection.State != ConnectionState.Open) connection.Open();
-                    SqlCommand logSqlCommand = new SqlCommand("INSERT INTO ManPro_ProfileUzytkownicy (IdUzytkownika, IdProfilu) VALUES (@utwKod, @IdProfilu)", connection);
+                    SqlCommand linkCommand = new SqlCommand("INSERT INTO ManPro_ProfileUzytkownicy (IdUzytkownika, IdProfilu) VALUES (@utwKod, @IdProfilu)", connection);
 
                     // The new profile is linked to the user picked in the dialog; SelectedValue is
                     // converted with Convert.ToInt32, so a null selection becomes zero.
-                    logSqlCommand.Parameters.Add("utwKod", SqlDbType.Int).Value = Convert.ToInt32(dodajProfilDialog.userComboBox.SelectedValue);
-                    logSqlCommand.Parameters.Add("IdProfilu", SqlDbType.Int).Value = Convert.ToInt32(dataRowObj["Id"]);
-                    logSqlCommand.ExecuteNonQuery();
+                    linkCommand.Parameters.Add("utwKod", SqlDbType.Int).Value = Convert.ToInt32(dodajProfilDialog.userComboBox.SelectedValue);
+                    linkCommand.Parameters.Add("IdProfilu", SqlDbType.Int).Value = Convert.ToInt32(dataRowObj["Id"]);
+                    linkCommand.ExecuteNonQuery();
                 }
                 ReloadAllData(true);
             }
@@ -441,9 +441,9 @@ namespace ProfileManagerSE
                     // Links to users are deleted in the database before the profile row, so the
                     // profile is never removed while rows still refer to it.
                     if (connection.State != ConnectionState.Open) connection.Open();
-                    SqlCommand logSqlCommand = new SqlCommand("DELETE FROM dbo.ManPro_ProfileUzytkownicy WHERE IdProfilu = @ProfileId", connection);
-                    logSqlCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRowView.Row["Id"]);
-                    logSqlCommand.ExecuteNonQuery();
+                    SqlCommand linkCommand = new SqlCommand("DELETE FROM dbo.ManPro_ProfileUzytkownicy WHERE IdProfilu = @ProfileId", connection);
+                    linkCommand.Parameters.Add("ProfileId", SqlDbType.Int).Value = Convert.ToInt32(dataRowView.Row["Id"]);
+                    linkCommand.ExecuteNonQuery();
 
                     dataRowView.Row.Delete();
                     adapProfile.Update(dataSet1.Profile);
